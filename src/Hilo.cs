@@ -1,0 +1,79 @@
+using System;
+using System.Data;
+using System.Text;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using System.Threading;
+
+namespace PROJECTO
+{
+    public partial class Hilo : Form
+    {
+        static float count = 0;
+        public Hilo()
+        {
+            InitializeComponent();
+        }
+
+       private static void addLabel()
+       {
+            
+       }
+
+        private void test()
+        {
+            Function del=null;
+            while (true)
+            {
+                datar = ClassComand.ejecutarSQL("SELECT CURRENT_TIME()");
+                if (datar.Read())
+                {
+                    // Built once and reused; it reads the datar field on each call, so each run
+                    // shows the reader from the latest query.
+                    if(del==null) del = () =>
+                    {
+                        try
+                        {
+                            count++;
+                            labelX1.Text = "=> " + datar.GetString(0);
+                            // This pause runs on the UI thread, and Invoke waits for it, so the
+                            // loop queries about once per second.
+                            Thread.Sleep(TimeSpan.FromSeconds(1));
+                        }
+                        catch (Exception e1)
+                        {
+                            MessageBox.Show("error => " + e1.ToString());
+                        }
+                    };
+                    // Labels may only be changed on the UI thread.
+                    this.Invoke(del);
+                }
+            }
+        }
+
+        MySqlDataReader datar;
+        Thread hilo;
+        
+
+        private void buttonX1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Each click starts another worker, but only the latest is kept here and aborted
+                // on close.
+                hilo = new Thread(test);
+                hilo.Start();
+            }
+            catch (Exception e1)
+            {
+                MessageBox.Show("error => " + e1.ToString());
+            }
+        }
+
+        private void Hilo_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (datar != null) datar.Close();
+            if (hilo != null) hilo.Abort();
+        }
+    }
+}
