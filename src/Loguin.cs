@@ -178,7 +178,7 @@ namespace PROJECTO
                     // turno.
                     if (reader.Read())
                     {
-                        if (current_time() <= current_time())
+                        if (current_time() <= Int32.Parse(reader.GetString("hora_entrada").Split(':')[0]))
                         {
 
                             MySql.Data.MySqlClient.MySqlCommand cmd4 = new MySql.Data.MySqlClient.MySqlCommand();

@@ -942,6 +942,15 @@ namespace PROJECTO
             }
         }
         
+        // Converts the sample into the picture drawn in pictureHuella.
+        protected Bitmap ConvertSampleToBitmap(DPFP.Sample Sample)
+        {
+            DPFP.Capture.SampleConversion Convertor = new DPFP.Capture.SampleConversion();
+            Bitmap bitmap = null;
+            Convertor.ConvertToPicture(Sample, ref bitmap);
+            return bitmap;
+        }
+
         // Starts capture operation
         protected void Start() {
         	if ( null != Capturer )
