@@ -454,6 +454,7 @@ namespace PROJECTO
             cooeX2 = 225;
             cooeY2 = 14;
             cointLabel = 0;
+            panelListJornadas.Controls.Clear();
             loadLabel();
         }
 

@@ -71,7 +71,7 @@ namespace PROJECTO.Tests
                     Messages.Add(f.Text + ": " + Get<string>(f, "msgbox_text"));
                     DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
                     foreach (Button b in Get<Button[]>(f, "buttons"))
-                        if (b != null && b.DialogResult == answer) { b.PerformClick(); break; }
+                        if (b != null && b.Text == answer.ToString()) { b.PerformClick(); break; }   // Mono's buttons carry no DialogResult
                 }
                 else if (f.GetType().Name == "DialogForm")
                 {
