@@ -1354,9 +1354,10 @@ namespace PROJECTO
                         else
                             radioMujer.Checked = true;
 
-                        // Copies at most 6,000,000 bytes of the stored photo into the photo
-                        // buffer; the MemoryStream wraps the whole buffer, not only the bytes
-                        // copied.
+                        // Copies at most 6,000,000 bytes of the stored photo into a new photo
+                        // buffer (savePhoto may have left a smaller one); the MemoryStream wraps
+                        // the whole buffer, not only the bytes copied.
+                        photo = new byte[6000000];
                         datar.GetBytes(datar.GetOrdinal("foto"), 0, photo, 0, 6000000);
                         MemoryStream flujo = new MemoryStream(photo);
                         Image ima = Image.FromStream(flujo);
@@ -1521,7 +1522,7 @@ namespace PROJECTO
         {
             try
             {
-                cmd = new MySqlCommand();
+                MySqlCommand cmd = new MySqlCommand();
                 cmd.Connection = ClassConect.ConectionFine;
                 MySqlCommand pehoto = new MySqlCommand();
                 pehoto.Connection = ClassConect.ConectionFine;
@@ -1562,8 +1563,8 @@ namespace PROJECTO
                 if (templateCreated)
                 {
                     Template.Serialize(ref finger);
-                    // cmd was created fresh at 1437, so it carries no parameters from an earlier
-                    // statement.
+                    // cmd is the local one made at the start of UpdateData (startUpdate replaces
+                    // only the field), so it carries no parameters from an earlier statement.
                     cmd.CommandText = "UPDATE tabla_usuarios SET huella = @finger  WHERE cedula = @cedula";
                     cmd.Parameters.AddWithValue("@finger", finger);
                     cmd.Parameters.AddWithValue("@cedula", tCedula.Text);

@@ -34,7 +34,11 @@ namespace PROJECTO
         {
             if (listRol.SelectedItem == null) return;
             item = listRol.SelectedItem.ToString();
-            if (Owner != null) Owner.Activate();
+            Registrar registrar = Owner as Registrar;
+            if (registrar == null) return;
+            registrar.Activate();
+            // Sin gestor de ventanas Activate no mueve el foco del teclado: se lo da el campo.
+            registrar.tCargo.Focus();
         }
 
         private void listRol_KeyDown(object sender, KeyEventArgs e)
