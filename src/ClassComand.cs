@@ -1,4 +1,5 @@
 using System.Data;
+using System.Threading;
 using MySql.Data.MySqlClient;
 
 namespace PROJECTO
@@ -10,9 +11,19 @@ namespace PROJECTO
     {
         public static MySqlDataReader ejecutarSQL(string sql)
         {
-            MySqlCommand cmd = new MySqlCommand(sql, ClassConect.ConectionFine);
-            // Al cerrar el lector se cierra tambien su conexion.
-            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            try
+            {
+                MySqlCommand cmd = new MySqlCommand(sql, ClassConect.ConectionFine);
+                // Al cerrar el lector se cierra tambien su conexion.
+                return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            }
+            // Hilo aborta su hilo al cerrarse: MySql.Data envuelve el ThreadAbortException en otra excepcion que,
+            // sin atrapar en ese hilo, cerraria todo el programa bajo Mono; el hilo termina abortado como se pidio.
+            catch (System.Exception) when ((Thread.CurrentThread.ThreadState & ThreadState.AbortRequested) != 0)
+            {
+                Thread.CurrentThread.Abort();
+                throw;
+            }
         }
     }
 }

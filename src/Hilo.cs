@@ -72,7 +72,6 @@ namespace PROJECTO
 
         private void Hilo_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (datar != null) datar.Close();
             if (hilo != null) hilo.Abort();
         }
     }
