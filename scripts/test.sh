@@ -16,6 +16,7 @@ cd "$here/tests/bin/Debug/net48"
 set +e
 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" Tests.dll -noshadow -parallel none > xunit.log 2>&1
 code=$?
+mariadb -e "SET GLOBAL time_zone = SYSTEM"   # the tests move the server clock
 set -e
 cat xunit.log
 summary=$(grep -E "Total: [0-9]+" xunit.log | tail -1)
