@@ -20,8 +20,9 @@ namespace PROJECTO
         private Timer reloj;
         private System.ComponentModel.IContainer components = null;
 
-        private DPFP.Capture.Capture Capturer;
-        private DPFP.Verification.Verification Verificator;
+        // Una sola captura para todo el programa: la crea la primera ventana que llama a Init.
+        private static DPFP.Capture.Capture Capturer;
+        private static DPFP.Verification.Verification Verificator;
 
         public VentanaPrincipal()
         {
@@ -37,6 +38,7 @@ namespace PROJECTO
         #region Lector de huellas
         public void Init()
         {
+            if (null != Capturer) return;
             try
             {
                 Capturer = new DPFP.Capture.Capture();

@@ -89,6 +89,30 @@ namespace PROJECTO.Tests
         }
 
         [Fact]
+        public void AfterRegistrarWasOpenedAndClosedTwiceOneTouchIsOnePunch()
+        {
+            Ui.Begin(7);
+            Ui.Employee("1001", "ANA PEREZ", "CAJERA", 1);
+            Jornadas();
+            Assign("1001", "TODO");
+            VentanaPrincipal vp = Ui.Show(new VentanaPrincipal());
+            for (int i = 0; i < 2; i++)
+            {
+                Ui.Press(vp, "bRegistrar");
+                Ui.Pump(100);
+                Form registrar = Ui.OpenForms().Find(f => f is Registrar);
+                Touch(1);
+                Assert.Empty(Loguins());
+                Ui.Press(registrar, "bubbleButton13");
+            }
+            Touch(1);
+            Assert.Single(Loguins());
+            Assert.Equal(new[] { "Entrada", null }, new[] { Control()[0][6], Control()[0][4] });
+            foreach (Form f in Loguins()) f.Dispose();
+            vp.Close();
+        }
+
+        [Fact]
         public void FingerOfNobodyOrOfInactiveEmployeeOpensNothing()
         {
             Ui.Begin(7);

@@ -33,7 +33,7 @@ namespace PROJECTO.Tests
             Thread.CurrentThread.CurrentCulture = cultura;
             foreach (Form f in new List<Form>(OpenForms())) f.Dispose();
             Messages.Clear(); Answers.Clear(); Colors.Clear(); PhotoFile = null;
-            // Forms of earlier tests (a hidden VentanaPrincipal restarted by Registrar) stop listening.
+            // Captures left listening by earlier tests (the one Registrar restarts on closing) stop.
             ((System.Collections.IList)typeof(DPFP.Capture.Capture).Assembly.GetType("DPFP.Capture.Reader")
                 .GetField("Started", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Clear();
             Directory.CreateDirectory("Reader");
