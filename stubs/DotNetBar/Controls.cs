@@ -123,8 +123,42 @@ namespace DevComponents.DotNetBar.Controls
 {
     public class TextBoxX : TextBox
     {
+        readonly Watermark watermark;
+        public TextBoxX() { watermark = new Watermark(this); }
         public ElementStyle Border { get; } = new ElementStyle();
-        public string WatermarkText { get; set; } = "";
+        public string WatermarkText { get { return watermark.Text; } set { watermark.Text = value; } }
+    }
+
+    /// <summary>
+    /// WatermarkText of a box: a grey label over it while the box holds no text and has no focus.
+    /// It is never the box's Text; a click on it puts the focus in the box.
+    /// </summary>
+    sealed class Watermark
+    {
+        readonly TextBox box;
+        readonly Label label = new Label { ForeColor = SystemColors.GrayText, TextAlign = ContentAlignment.MiddleLeft, Cursor = Cursors.IBeam, Visible = false };
+        string text = "";
+
+        public Watermark(TextBox box)
+        {
+            this.box = box;
+            label.Click += (s, e) => box.Focus();
+            box.Controls.Add(label);
+            box.TextChanged += Update;
+            box.GotFocus += Update;
+            box.LostFocus += Update;
+            box.Resize += Update;
+            box.BackColorChanged += Update;
+        }
+
+        public string Text { get { return text; } set { text = value ?? ""; label.Text = text; Update(null, null); } }
+
+        void Update(object sender, EventArgs e)
+        {
+            label.Bounds = box.ClientRectangle;
+            label.BackColor = box.BackColor;
+            label.Visible = text.Length > 0 && box.TextLength == 0 && !box.Focused;
+        }
     }
 
     public class CheckBoxX : CheckBox
