@@ -130,13 +130,13 @@ namespace DevComponents.DotNetBar.Controls
     }
 
     /// <summary>
-    /// WatermarkText of a box: a grey label over it while the box holds no text and has no focus.
+    /// WatermarkText of a box: a grey label filling it while the box holds no text and has no focus.
     /// It is never the box's Text; a click on it puts the focus in the box.
     /// </summary>
     sealed class Watermark
     {
         readonly TextBox box;
-        readonly Label label = new Label { ForeColor = SystemColors.GrayText, TextAlign = ContentAlignment.MiddleLeft, Cursor = Cursors.IBeam, Visible = false };
+        readonly Label label = new Label { Dock = DockStyle.Fill, ForeColor = SystemColors.GrayText, TextAlign = ContentAlignment.MiddleLeft, Cursor = Cursors.IBeam, Visible = false };
         string text = "";
 
         public Watermark(TextBox box)
@@ -147,16 +147,12 @@ namespace DevComponents.DotNetBar.Controls
             box.TextChanged += Update;
             box.GotFocus += Update;
             box.LostFocus += Update;
-            box.Resize += Update;
-            box.BackColorChanged += Update;
         }
 
         public string Text { get { return text; } set { text = value ?? ""; label.Text = text; Update(null, null); } }
 
         void Update(object sender, EventArgs e)
         {
-            label.Bounds = box.ClientRectangle;
-            label.BackColor = box.BackColor;
             label.Visible = text.Length > 0 && box.TextLength == 0 && !box.Focused;
         }
     }
