@@ -16,8 +16,8 @@ namespace PROJECTO
         public static string myTime()
         {
             string result = null;
-            // The reader in datar is shared between callers through a static field and is never
-            // closed here.
+            // The reader in datar is shared between callers through a static field; it is closed
+            // once read.
             datar = ClassComand.ejecutarSQL("SELECT CURRENT_TIME()");
 
             if (datar.Read()) 
@@ -28,6 +28,7 @@ namespace PROJECTO
                 }
                 catch (Exception error) { MessageBox.Show("error => " + error.ToString()); }
             }
+            datar.Close();
             return result;
         }
     }

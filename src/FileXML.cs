@@ -13,7 +13,7 @@ namespace PROJECTO
             XmlDocument file = new XmlDocument();
             // With no resolver, Load fetches no external DTD or entity.
             file.XmlResolver = null;
-            file.Load(fs);
+            try { file.Load(fs); } finally { fs.Close(); }
             // The path is relative to the document, so only a root element named CONNECT matches;
             // otherwise null is returned.
             XmlNodeList searchtext = file.SelectNodes("CONNECT");
@@ -22,7 +22,6 @@ namespace PROJECTO
                 // A missing ip element makes this throw.
                 ip = nodetext.SelectSingleNode("ip").InnerText.ToString();
             }
-            fs.Close();
             return ip;       
         }
 
@@ -32,14 +31,13 @@ namespace PROJECTO
             FileStream fs = new FileStream("XML/config.xml", FileMode.Open, FileAccess.ReadWrite);
             XmlDocument file = new XmlDocument();
             file.XmlResolver = null;
-            file.Load(fs);
+            try { file.Load(fs); } finally { fs.Close(); }
             XmlNodeList searchtext = file.SelectNodes("CONNECT");
             foreach (XmlNode nodetext in searchtext)
             {
                 // A missing password element makes this throw.
                 psw = nodetext.SelectSingleNode("password").InnerText.ToString();             
             }
-            fs.Close();
             return psw;       
         }
     }

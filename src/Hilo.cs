@@ -36,9 +36,6 @@ namespace PROJECTO
                         {
                             count++;
                             labelX1.Text = "=> " + datar.GetString(0);
-                            // This pause runs on the UI thread, and Invoke waits for it, so the
-                            // loop queries about once per second.
-                            Thread.Sleep(TimeSpan.FromSeconds(1));
                         }
                         catch (Exception e1)
                         {
@@ -48,6 +45,9 @@ namespace PROJECTO
                     // Labels may only be changed on the UI thread.
                     this.Invoke(del);
                 }
+                datar.Close();
+                // The pause runs on this worker, so the loop queries about once per second.
+                Thread.Sleep(TimeSpan.FromSeconds(1));
             }
         }
 
@@ -59,8 +59,9 @@ namespace PROJECTO
         {
             try
             {
-                // Each click starts another worker, but only the latest is kept here and aborted
-                // on close.
+                // Each click starts a new worker in place of the one running, which is aborted; the
+                // latest is kept here and aborted on close.
+                if (hilo != null) hilo.Abort();
                 hilo = new Thread(test);
                 hilo.Start();
             }

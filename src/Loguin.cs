@@ -79,10 +79,10 @@ namespace PROJECTO
             try
             {
                 MySql.Data.MySqlClient.MySqlCommand cm = new MySql.Data.MySqlClient.MySqlCommand(); cm.CommandText = "SELECT CURRENT_TIME()"; cm.Connection = ClassConect.ConectionFine;
-                MySql.Data.MySqlClient.MySqlDataReader datar = cm.ExecuteReader(); datar.Read();
+                MySql.Data.MySqlClient.MySqlDataReader datar = cm.ExecuteReader(CommandBehavior.CloseConnection); datar.Read();
                 // Only the hour part is kept. "07:45:12" gives 7, so shift ranges are whole hours
                 // and minutes never count.
-                char[] delimitador = { ':' }; string[] dividir = datar.GetValue(0).ToString().Split(delimitador);
+                char[] delimitador = { ':' }; string[] dividir = datar.GetValue(0).ToString().Split(delimitador); datar.Close();
                 result = Int32.Parse(dividir[0]);
             }
             catch (Exception error)
@@ -102,13 +102,14 @@ namespace PROJECTO
             try
             {
                 MySql.Data.MySqlClient.MySqlCommand cmd1 = new MySql.Data.MySqlClient.MySqlCommand();
-                // Reads the first control_horario row for this ID today. If rows exist for more
-                // than one shift, only the first returned one decides between entry and exit.
-                cmd1.Connection = ClassConect.ConectionFine; cmd1.CommandText = "SELECT switch FROM control_horario WHERE cedula = @cedula AND fecha = (SELECT CURRENT_DATE()) ";
+                // The shift of the current hour, in the same bands as below.
+                int turno = current_time() >= 5 && current_time() <= 11 ? 1 : current_time() >= 12 && current_time() <= 18 ? 2 : current_time() >= 19 && current_time() <= 22 ? 3 : 4;
+                // Reads this ID's control_horario row for today and the current shift.
+                cmd1.Connection = ClassConect.ConectionFine; cmd1.CommandText = "SELECT switch FROM control_horario WHERE cedula = @cedula AND fecha = (SELECT CURRENT_DATE()) AND turno = " + turno + " ";
                 cmd1.Parameters.AddWithValue("@cedula", reflexCedula.Text);
                 datar = cmd1.ExecuteReader();
-                // A row for today means attendance was already created, so this punch is an entry
-                // or an exit. With no row, today's rows are built first for the current shift.
+                // A row for today's shift means attendance was already created, so this punch is an
+                // entry or an exit. With no row, the shift's rows for today are built first.
                 if (datar.Read())
                 {
                     //  VERIFICACRION DEL SWITCH  - TURNO 1
@@ -147,11 +148,11 @@ namespace PROJECTO
                                 loadDataControl_horarios("t4_hora_entrada", "t4_hora_salida",4);
                         }
                    }
+                cmd1.Connection.Close();
             }
             catch (Exception error)
             {
-                // Failures here only go to the console; the other methods show a MessageBox.
-                Console.Write("error => " + error.ToString());
+                MessageBox.Show("error en Loguin_Load => " + error.ToString());
             }
            
         }
@@ -171,7 +172,7 @@ namespace PROJECTO
                 // turno is an int, so concatenating it cannot inject text. The ID is bound as a
                 // parameter.
                 cmd.CommandText = "SELECT CURRENT_TIME(), hora_entrada FROM control_horario WHERE cedula = @cedula AND fecha = (SELECT CURRENT_DATE())  AND turno = " + turno + " ";
-                cmd.Parameters.AddWithValue("@cedula", reflexCedula.Text); reader = cmd.ExecuteReader();
+                cmd.Parameters.AddWithValue("@cedula", reflexCedula.Text); reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
 
 
                     // Returns without writing when there is no row for this ID, today and this
@@ -187,7 +188,7 @@ namespace PROJECTO
                             // and exit, so the exit call overwrites whatever the entry call
                             // stored.
                             cmd4.CommandText = "UPDATE control_horario SET valoracion = 'Temprano' WHERE cedula = @cedula AND fecha = (SELECT CURRENT_DATE()) AND turno = " + turno + " ";
-                            cmd4.Parameters.AddWithValue("@cedula", reflexCedula.Text); cmd4.ExecuteReader();
+                            cmd4.Parameters.AddWithValue("@cedula", reflexCedula.Text); cmd4.ExecuteReader(CommandBehavior.CloseConnection).Close();
 
                         }
 
@@ -197,11 +198,12 @@ namespace PROJECTO
                             MySql.Data.MySqlClient.MySqlCommand cmd4 = new MySql.Data.MySqlClient.MySqlCommand();
                             cmd4.Connection = ClassConect.ConectionFine;
                             cmd4.CommandText = "UPDATE control_horario SET valoracion = 'Tarde' WHERE cedula = @cedula AND fecha = (SELECT CURRENT_DATE()) AND turno = " + turno + " ";
-                            cmd4.Parameters.AddWithValue("@cedula", reflexCedula.Text); cmd4.ExecuteReader();
+                            cmd4.Parameters.AddWithValue("@cedula", reflexCedula.Text); cmd4.ExecuteReader(CommandBehavior.CloseConnection).Close();
 
                         }
 
                     }
+                    reader.Close();
             }
             catch(Exception error)
             {
@@ -221,12 +223,11 @@ namespace PROJECTO
                 // "'Entrada'" does.
                 cmd.CommandText = "UPDATE control_horario SET " + column + " = " + value + " WHERE cedula = @cedula AND fecha = (SELECT CURRENT_DATE()) AND turno = " + turno + " ";
                 cmd.Parameters.AddWithValue("@cedula", reflexCedula.Text);
-                // Errors are swallowed, so a failed update leaves the switch and times unchanged
-                // with no message.
-                cmd.ExecuteReader();
+                cmd.ExecuteReader(CommandBehavior.CloseConnection).Close();
             }
-            catch (Exception)
+            catch (Exception error)
             {
+                MessageBox.Show("error en updateField => " + error.ToString());
             }
             }
 
@@ -247,7 +248,7 @@ namespace PROJECTO
                 // this ID. The != 'null' check matches the text 'null', in the same way as the
                 // switch column.
                 cmd.Connection = ClassConect.ConectionFine; cmd.CommandText = "SELECT  horarios.cedula, horarios.nombre_jornada, jornadas." + turno_entrada +", jornadas." + turno_salida + " FROM horarios, jornadas WHERE horarios.nombre_jornada = jornadas.nombre_jornada AND horarios.fecha = (SELECT CURRENT_DATE()) AND jornadas." + turno_entrada + " != 'null' ";
-                datar = cmd.ExecuteReader();
+                datar = cmd.ExecuteReader(CommandBehavior.CloseConnection);
 
 
                 // Inserts one control_horario row per scheduled employee. Each starts as 'Ausente'
@@ -269,7 +270,7 @@ namespace PROJECTO
                     cmd_save.Parameters.AddWithValue("@entrada", he);
                     cmd_save.Parameters.AddWithValue("@salida", hs);
                     cmd_save.Parameters.AddWithValue("@jornada", datar.GetString("nombre_jornada"));
-                    cmd_save.ExecuteReader();
+                    cmd_save.ExecuteReader(CommandBehavior.CloseConnection).Close();
                     
                 }
 
@@ -279,9 +280,9 @@ namespace PROJECTO
 
                     //  REVISAR ESTADO DE DATOS DE LA TABLA TURNOS
                     MySql.Data.MySqlClient.MySqlCommand cmd1 = new MySql.Data.MySqlClient.MySqlCommand();
-                    cmd1.Connection = ClassConect.ConectionFine; cmd1.CommandText = "SELECT switch FROM control_horario WHERE cedula = @cedula AND fecha = (SELECT CURRENT_DATE()) ";
+                    cmd1.Connection = ClassConect.ConectionFine; cmd1.CommandText = "SELECT switch FROM control_horario WHERE cedula = @cedula AND fecha = (SELECT CURRENT_DATE()) AND turno = " + num_turno + " ";
                     cmd1.Parameters.AddWithValue("@cedula", reflexCedula.Text);
-                    datar = cmd1.ExecuteReader();
+                    datar = cmd1.ExecuteReader(CommandBehavior.CloseConnection);
                     // If this ID has no schedule today, no row was inserted and nothing is
                     // recorded or shown.
                     if (datar.Read())
@@ -325,13 +326,13 @@ namespace PROJECTO
                     updateField("switch", "'Salida'", 2); updateField("registro_salida", "(SELECT CURRENT_TIME())", 2); updateValoracion(2);
                 }
                 //  TURNO 3
-                else if (current_time() >= 19 && current_time() <= 23)
+                else if (current_time() >= 19 && current_time() <= 22)
                 {
                     reflectionSaludo.Text = "BUENAS NOCHES..!\nBYE QUE ESTE MUY BIEN..!";
                     updateField("switch", "'Salida'", 3); updateField("registro_salida", "(SELECT CURRENT_TIME())", 3); updateValoracion(3);
                 }
                 //  TURNO 4
-                else if (current_time() >= 0 && current_time() <= 4)
+                else if (current_time() >= 23 || current_time() >= 0 && current_time() <= 4)
                 {
                     reflectionSaludo.Text = "BUENAS NOCHES..!\nBYE QUE ESTE MUY BIEN..!";
                     updateField("switch", "'Salida'", 4); updateField("registro_salida", "(SELECT CURRENT_TIME())", 4); updateValoracion(4);
@@ -364,13 +365,13 @@ namespace PROJECTO
                         updateField("switch", "'Entrada'", 2); updateField("registro_entrada", "(SELECT CURRENT_TIME())", 2); updateValoracion(2);
                  }
                  //  TURNO 3
-                 else if (current_time() >= 19 && current_time() <= 23)
+                 else if (current_time() >= 19 && current_time() <= 22)
                  {
                         reflectionSaludo.Text = "BUENAS NOCHES..!\nBIENVENIDO";
                         updateField("switch", "'Entrada'", 3); updateField("registro_entrada", "(SELECT CURRENT_TIME())", 3); updateValoracion(3);
                  }
                  //  TURNO 4
-                 else if (current_time() >= 0 && current_time() <= 4)
+                 else if (current_time() >= 23 || current_time() >= 0 && current_time() <= 4)
                  {
                         reflectionSaludo.Text = "BUENAS NOCHES..!\nBIENVENIDO";
                         updateField("switch", "'Entrada'", 4); updateField("registro_entrada", "(SELECT CURRENT_TIME())", 4); updateValoracion(4);

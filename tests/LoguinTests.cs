@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
+using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace PROJECTO.Tests
@@ -39,6 +41,12 @@ namespace PROJECTO.Tests
             Ui.Touch(finger);
             Assert.True(Ui.WaitFor(() => Directory.GetFiles("Reader").Length == 0));
             Ui.Pump(300);
+        }
+
+        // Connections open on the server: a reader or command left open keeps one.
+        static int Connections()
+        {
+            return int.Parse(Ui.Scalar("SELECT COUNT(*) FROM information_schema.PROCESSLIST"));
         }
 
         // Loguin as VentanaPrincipal fills and shows it.
@@ -136,7 +144,7 @@ namespace PROJECTO.Tests
             // server hour, turno and hours of TODO for it, rating of the entry
             object[][] cases = { new object[] { 6, "1", "06:00", "14:00", "Temprano" }, new object[] { 7, "1", "06:00", "14:00", "Tarde" },
                 new object[] { 12, "2", "12:00", "20:00", "Temprano" }, new object[] { 20, "3", "19:00", "23:00", "Tarde" },
-                new object[] { 2, "4", "02:00", "06:00", "Temprano" } };
+                new object[] { 2, "4", "02:00", "06:00", "Temprano" }, new object[] { 23, "4", "02:00", "06:00", "Tarde" } };
             foreach (object[] c in cases)
             {
                 Ui.Begin((int)c[0]);
@@ -144,7 +152,10 @@ namespace PROJECTO.Tests
                 Jornadas();
                 Assign("1001", "TODO");
                 Assign("1002", "SOLO1");
+                int before = Connections();
                 Punch("1001");
+                // The punch leaves no connection open.
+                Assert.True(Ui.WaitFor(() => Connections() <= before, 1000), Connections() + " > " + before);
                 List<string[]> rows = Control();
                 // SOLO1 has a row only when turn 1 is the current shift.
                 Assert.Equal((string)c[1] == "1" ? 2 : 1, rows.Count);
@@ -152,6 +163,24 @@ namespace PROJECTO.Tests
                     new[] { rows[0][0], rows[0][1], rows[0][2], rows[0][5], rows[0][6], rows[0][7] });
                 Assert.Empty(Ui.Messages);
             }
+        }
+
+        [Fact]
+        public void TheSecondShiftOfTheDayIsRecordedAfterTheFirstEnded()
+        {
+            Ui.Begin(7);
+            Ui.Employee("1001", "ANA PEREZ", "CAJERA", 1);
+            Jornadas();
+            Assign("1001", "TODO");
+            Punch("1001");
+            Punch("1001");
+            Ui.ServerHour(13);
+            Punch("1001");
+            List<string[]> rows = Control();
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(new[] { "Salida", "1" }, new[] { rows[0][6], rows[0][7] });
+            Assert.Equal(new[] { "12:00", "20:00", "Entrada", "2" }, new[] { rows[1][1], rows[1][2], rows[1][6], rows[1][7] });
+            Assert.Empty(Ui.Messages);
         }
 
         [Fact]
@@ -166,11 +195,28 @@ namespace PROJECTO.Tests
             List<string> seen = new List<string>();
             label.TextChanged += (sender, e) => seen.Add(label.Text);
             Ui.Press(hilo, "start");
-            // The main window's clock reads the server at the same time as Hilo's worker.
-            Ui.Pump(2500);
+            Thread first = Ui.Get<Thread>(hilo, "hilo");
+            // A second start replaces the first worker.
+            Ui.Press(hilo, "start");
+            Thread worker = Ui.Get<Thread>(hilo, "hilo");
+            Assert.True(Ui.WaitFor(() => !first.IsAlive));
+            // The main window's clock reads the server at the same time as Hilo's worker; the window
+            // stays free while the worker waits.
+            DateTime end = DateTime.Now.AddMilliseconds(2500);
+            TimeSpan longest = TimeSpan.Zero;
+            while (DateTime.Now < end)
+            {
+                DateTime step = DateTime.Now;
+                Application.DoEvents();
+                if (DateTime.Now - step > longest) longest = DateTime.Now - step;
+                Thread.Sleep(10);
+            }
+            Assert.True(longest < TimeSpan.FromMilliseconds(500), longest.ToString());
+            // Neither clock keeps its reader open.
+            Assert.True(((MySqlDataReader)typeof(DigitalClock).GetField("datar", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).IsClosed);
+            Assert.True(Ui.WaitFor(() => Ui.Get<MySqlDataReader>(hilo, "datar").IsClosed));
 
             // Closing stops the worker; the main window's clock keeps going.
-            Thread worker = Ui.Get<Thread>(hilo, "hilo");
             hilo.Close();
             Assert.True(Ui.WaitFor(() => !worker.IsAlive));
             Assert.True(seen.Count >= 2, string.Join(", ", seen));
