@@ -77,7 +77,7 @@ namespace PROJECTO
         MySqlDataReader datar;
         
         /// <summary>
-        /// Set by ExtractFeatures on a good sample; reset after each save or update.
+        /// Set when enrolment reports a template (Ready); reset after each save or update.
         /// </summary>
         private bool templateCreated = false;
         /// <summary>
@@ -917,7 +917,7 @@ namespace PROJECTO
                             	case DPFP.Processing.Enrollment.Status.Ready:	// report success and stop capturing
                                 	OnTemplateF(Enroller.Template);
                                 	// After Ready no more samples are handled. Capture restarts
-                                	// only from Registro_Load and the Failed branch.
+                                	// from Registro_Load, the Failed branch and clearField.
                                 	Stop();
                                 	break;
 
@@ -1087,6 +1087,9 @@ namespace PROJECTO
                 cmd.Parameters.AddWithValue("@cedula", tCedula.Text);
                 cmd.ExecuteNonQuery();
                 clearField();
+                bubbleActualizar.Enabled = false;
+                bubbleEliminar.Enabled = false;
+                bubbleGuardar.Enabled = true;
             }
         }
         #endregion
@@ -1135,7 +1138,6 @@ namespace PROJECTO
             // Only Good feedback returns a feature set. Otherwise null is returned and Process
             // ignores the sample.
             if (feedback == DPFP.Capture.CaptureFeedback.Good){
-                templateCreated = true;
                 return features;
             }
             else{
@@ -1180,6 +1182,7 @@ namespace PROJECTO
             Invoke(new Function(  delegate()                                    
             {                                                       
                 Template = template;           
+                templateCreated = template != null;
             }));     
         }
         #endregion
@@ -1284,18 +1287,17 @@ namespace PROJECTO
                 templateCreated = false;
                 loadPhoto = false;
                 MessageBox.Show("Los datos del funcionario con numero de CEDULA '" + tCedula.Text + "' \ny Nombres '" + TNombres.Text.ToUpper() + "'\nse ha GUARDADO en la Base De Datos de manera Satisfactoria..! ", "Guardar Informacion..!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // Only a stored record clears the form; after a failure the user's data stays.
+                clearField();
             }
             catch (Exception ex)
             {
-                // Only an exception whose text contains "Duplicate" after its first character gets
-                // a message. Any other exception ends here without one.
+                // A duplicate cedula gets its own message; any other exception shows its error.
                 if (ex.ToString().IndexOf("Duplicate") > 0)
                     MessageBox.Show("En la Base De Datos ya hay un registro con cedula '" + tCedula.Text + "'" + "\n" + "Por favor rectifique, para evitar problemas de Duplicidad de Informacion..!" + "\n" + "Si tiene algun inconveniente cominiquese con el DESARROLLADOR DE LA APLICACION..!", "Error de Registro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                else
+                    MessageBox.Show("error en saveData => " + ex.ToString());
             }
-
-            // Runs whether or not the insert succeeded, so the form is cleared after a failure
-            // too.
-            clearField();
         }
         #endregion
 
@@ -1331,8 +1333,7 @@ namespace PROJECTO
                     cmd.Connection = ClassConect.ConectionFine;
                     cmd.CommandText = "SELECT * FROM tabla_usuarios WHERE cedula = @cedula";
                     cmd.Parameters.AddWithValue("@cedula", tCedula.Text);
-                    // datar must be closed (1307) before another command runs on the same
-                    // connection, because Connector/NET allows one open reader per connection.
+                    // datar is closed in the finally below, also when loading the record fails.
                     datar = cmd.ExecuteReader();
 
                     if (datar.Read())
@@ -1356,11 +1357,12 @@ namespace PROJECTO
 
                         // Copies at most 6,000,000 bytes of the stored photo into a new photo
                         // buffer (savePhoto may have left a smaller one); the MemoryStream wraps
-                        // the whole buffer, not only the bytes copied.
+                        // the whole buffer, not only the bytes copied. The image shown is a copy,
+                        // so it does not depend on the stream closed below.
                         photo = new byte[6000000];
                         datar.GetBytes(datar.GetOrdinal("foto"), 0, photo, 0, 6000000);
                         MemoryStream flujo = new MemoryStream(photo);
-                        Image ima = Image.FromStream(flujo);
+                        Image ima = new Bitmap(Image.FromStream(flujo));
                         pictureFoto.SizeMode = PictureBoxSizeMode.StretchImage;
                         pictureFoto.Image = ima;
                         picturePhoto.SizeMode = PictureBoxSizeMode.StretchImage;
@@ -1385,14 +1387,17 @@ namespace PROJECTO
                         ((MemoryStream) flujo).Close();
 
                     }
-                    datar.Close();
 
                 }
             }
             catch (Exception ex)
             {
                 MessageBox.Show("error cargando data => " + ex.ToString());
-            }           
+            }
+            finally
+            {
+                if (datar != null) datar.Close();
+            }
         }
         #endregion
 
@@ -1468,6 +1473,13 @@ namespace PROJECTO
                 // Loads the placeholder from a relative path. If the file is missing, the
                 // exception is only written to the console.
                 pictureHuella.Image = Image.FromFile("Temp/IMG_FINGER.PNG");
+                // The next employee starts a new enrolment: the template taken is dropped and
+                // capture, stopped at Ready, starts again.
+                Enroller.Clear();
+                Template = new DPFP.Template();
+                templateCreated = false;
+                UpdateStatus();
+                Start();
             }
             catch (Exception ex)
             {
@@ -1557,9 +1569,8 @@ namespace PROJECTO
                 }
                 startUpdate("genero", sexo);
                 startUpdate("salario", tSalario.Text);
-                // templateCreated turns true at the first good-quality feature set (1092), not
-                // when enrolment reaches Ready. The huella column is rewritten only when a sample
-                // was captured since the last save or update.
+                // templateCreated turns true when enrolment reaches Ready. The huella column is
+                // rewritten only when a template was taken since the last save or update.
                 if (templateCreated)
                 {
                     Template.Serialize(ref finger);
@@ -1599,9 +1610,8 @@ namespace PROJECTO
         #region Metodo Rol de Administrador.
         private void cRol_KeyDown(object sender,KeyEventArgs e)
         {
-            // Key code 40 is the down arrow. SelectedIndex = 0 throws ArgumentOutOfRangeException
-            // if listRol has no items.
-            if (e.KeyValue.ToString() == "40")  //la flecha que va hacia abajo
+            // Key code 40 is the down arrow; it selects the first match only when there is one.
+            if (e.KeyValue.ToString() == "40" && rol.listRol.Items.Count > 0)  //la flecha que va hacia abajo
             {
                 rol.listRol.SelectedIndex = 0; //pone el cursor en el primer item
                 rol.listRol.Focus();          //le doy el foco para que no siga moviendo el cursor en la caja texto
@@ -1641,19 +1651,26 @@ namespace PROJECTO
                 // (1187); matches are shown in lowercase.
                 cmd.Parameters.AddWithValue("@cargo", tCargo.Text.ToUpper() + "%");
                 MySqlDataReader tr = cmd.ExecuteReader();
-                while (tr.Read())
+                try
                 {
-                    rol.listRol.Items.Add(tr.GetString("cargo").ToLower());
-                    // Runs once per matching row; the window is shown only when at least one row
-                    // matches.
-                    rol.Show(this);
-                    rol.Location = new Point(yrd, and);
-                    tCargo.Focus();
+                    while (tr.Read())
+                    {
+                        rol.listRol.Items.Add(tr.GetString("cargo").ToLower());
+                        // Runs once per matching row; the window is shown at the first one, so only
+                        // when at least one row matches.
+                        if (!rol.Visible) rol.Show(this);
+                        rol.Location = new Point(yrd, and);
+                        tCargo.Focus();
+                    }
                 }
-                tr.Close();
+                finally
+                {
+                    tr.Close();
+                }
             }
             catch (Exception e)
             {
+                MessageBox.Show("error en coincidencias => " + e.ToString());
             }
         }
         #endregion

@@ -76,6 +76,13 @@ namespace PROJECTO.Tests
             Assert.StartsWith("Guardar Informacion..!: ", Ui.Messages.Single());
             Assert.Equal("", C(r, "tCedula").Text);
             Assert.True(Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(r, "dFechaNacimiento").IsEmpty);
+
+            // The next employee, without reopening the form, enrols and stores their own finger.
+            Assert.Equal("Reconocientos Restantes: 4", C(r, "lCountSamples").Text);
+            Enrol(r, 2);
+            Fill(r, "1002");
+            Ui.Press(r, "bubbleGuardar");
+            Assert.Equal(Ui.Template(2), Blob("huella", "1002"));
         }
 
         [Fact]
@@ -124,11 +131,15 @@ namespace PROJECTO.Tests
             Ui.Touch(2);
             Assert.True(Ui.WaitFor(() => Ui.Get<object>(r, "Template") == null, 10000));
             Assert.Equal("Reconocientos Restantes: 4", C(r, "lCountSamples").Text);
-            Enrol(r, 2);
             Fill(r, "1001");
+            Ui.Press(r, "bubbleGuardar");   // no template after the failed enrolment: the error is shown, the fields stay
+            Assert.StartsWith(": error en saveData => ", Ui.Messages.Single());
+            Assert.Equal("1001", C(r, "tCedula").Text);
+            Assert.Equal("0", Ui.Scalar("SELECT COUNT(*) FROM tabla_usuarios"));
+            Enrol(r, 2);
             Ui.Press(r, "bubbleGuardar");
             Assert.Equal(Ui.Template(2), Blob("huella", "1001"));
-            Assert.StartsWith("Guardar Informacion..!: ", Ui.Messages.Single());
+            Assert.StartsWith("Guardar Informacion..!: ", Ui.Messages.Last());
         }
 
         [Fact]
@@ -151,6 +162,12 @@ namespace PROJECTO.Tests
             Assert.True(Ui.Get<DevComponents.DotNetBar.BubbleButton>(r, "bubbleEliminar").Enabled);
             Assert.False(Ui.Get<DevComponents.DotNetBar.BubbleButton>(r, "bubbleGuardar").Enabled);
             Assert.Empty(Ui.Messages);
+
+            Ui.Employee("1002", "LUIS GOMEZ", "SUPERVISOR", 2);
+            Ui.Sql("UPDATE tabla_usuarios SET direccion = NULL WHERE cedula = '1002'");
+            r = LookUp("1002");
+            Assert.StartsWith(": error cargando data => ", Ui.Messages.Single());
+            Assert.True(Ui.Get<MySql.Data.MySqlClient.MySqlDataReader>(r, "datar").IsClosed);
         }
 
         [Fact]
@@ -161,6 +178,8 @@ namespace PROJECTO.Tests
             Registrar r = LookUp("1001");
             C(r, "TNombres").Text = "Ana Gomez";
             C(r, "tDireccion").Text = "Carrera 9";
+            Ui.Touch(2);   // one sample, enrolment not ready
+            Assert.True(Ui.WaitFor(() => C(r, "lCountSamples").Text == "Reconocientos Restantes: 3"));
             Ui.Press(r, "bubbleActualizar");
 
             Assert.Equal(new[] { Ui.Scalar("SELECT CURRENT_DATE()"), "2000-01-02", "CALI", "1980-03-04", "CALI", "ANA GOMEZ", "CARRERA 9", "CALI", "555", "a@b.co",
@@ -201,6 +220,9 @@ namespace PROJECTO.Tests
             Assert.Equal("Inactivo", Ui.Scalar("SELECT estado FROM tabla_usuarios"));
             Assert.All(Ui.Messages, m => Assert.StartsWith("Eliminar Funcionario: ", m));
             Assert.Equal("", C(r, "tCedula").Text);
+            Assert.True(Ui.Get<DevComponents.DotNetBar.BubbleButton>(r, "bubbleGuardar").Enabled);
+            Assert.False(Ui.Get<DevComponents.DotNetBar.BubbleButton>(r, "bubbleActualizar").Enabled);
+            Assert.False(Ui.Get<DevComponents.DotNetBar.BubbleButton>(r, "bubbleEliminar").Enabled);
         }
 
         [Fact]
@@ -213,6 +235,11 @@ namespace PROJECTO.Tests
             Registrar r = Ui.Show(new Registrar());
             TextBox cargo = r.tCargo;
             ListBox list = r.rol.listRol;
+
+            cargo.Text = "x";                 // no cargo matches: Down selects nothing
+            Ui.Key(cargo, Keys.Down);
+            Assert.Empty(list.Items);
+            Assert.False(r.rol.Visible);
 
             cargo.Text = "s";                 // "u" pressed after "s": KeyDown sees the text typed so far
             Ui.Key(cargo, Keys.U);
