@@ -149,7 +149,7 @@ namespace PROJECTO
 
             label2.Location = new Point(x2+7,y2); label2.Size = new Size(75, 23);
             this.panelListJorn.Controls.Add(label2);
-
+            this.ResumeLayout(false);
         }
 
         /// <summary>
@@ -268,9 +268,7 @@ namespace PROJECTO
         }catch(Exception e){
             MessageBox.Show("error en saveJornada : " + e);
 
-            // Substring(0, Length) is the whole message. string.Compare is an ordinal-culture
-            // ordering test, not a search for the word.
-            if (string.Compare(e.ToString().Substring(0, e.ToString().Length), "Duplicate") >= 0){
+            if (e.ToString().Contains("Duplicate")){
                 MessageBox.Show("El color seleccionado se encuentra registrado\n con referencia a otra Jornada\nPor favor RECTIFIQUE he intente de Nuevo..!", "Color duplicado", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -526,6 +524,10 @@ namespace PROJECTO
 
                     }
 
+                    // The stored days are forgotten, so the next employee or month starts with none.
+                    inf1 = inf2 = inf3 = inf4 = inf5 = inf6 = inf7 = inf8 = inf9 = inf10 = inf11 = inf12 = inf13 = inf14 = inf15 = inf16 = inf17 =
+                        inf18 = inf19 = inf20 = inf21 = inf22 = inf23 = inf24 = inf25 = inf26 = inf27 = inf28 = inf29 = inf30 = inf31 = null;
+
                     MessageBox.Show("El Horario para los Empledos seleccionados se ha GUARDADO de manera Satisfactoria..!", "Horario Guardado..!", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     // Re-applying the base style clears the per-day colours painted by clicks.
@@ -575,7 +577,7 @@ namespace PROJECTO
                                 MySqlHelper.EscapeString(date) + "', '" +
                                 MySqlHelper.EscapeString(nomb_jornada) + "') ";
 
-                ClassComand.ejecutarSQL(query);
+                ClassComand.ejecutarSQL(query).Dispose();
 
             }catch(Exception e){
                 MessageBox.Show("error en inserData => "+e);
@@ -605,7 +607,7 @@ namespace PROJECTO
                     // Names are shown lower-cased, so they are upper-cased to match the stored
                     // value.
                     cmd.Parameters.AddWithValue("@nombre", persona.ToUpper());
-                    result = cmd.ExecuteReader();
+                    result = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                     while (result.Read()){
                         ArrayCedulas[cont] = result.GetString("cedula");
                         cont++;
@@ -617,6 +619,8 @@ namespace PROJECTO
 
             }catch(Exception e){
                 MessageBox.Show("error en getPeopleSelected => " + e);
+                // Without every cedula the caller must not save or report success.
+                throw;
             }
 
         }
@@ -757,6 +761,10 @@ namespace PROJECTO
                     if (inf31 != null) { update(cedula, year + "-" + mes + "-31", inf31); }
                 }
 
+                // The stored days are forgotten, so the next employee or month starts with none.
+                inf1 = inf2 = inf3 = inf4 = inf5 = inf6 = inf7 = inf8 = inf9 = inf10 = inf11 = inf12 = inf13 = inf14 = inf15 = inf16 = inf17 =
+                    inf18 = inf19 = inf20 = inf21 = inf22 = inf23 = inf24 = inf25 = inf26 = inf27 = inf28 = inf29 = inf30 = inf31 = null;
+
                 MessageBox.Show("El Horario para los Empledos seleccionados se ha ACTUALIZADO de manera Satisfactoria..!", "Horario Actualizado..!", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
 
@@ -834,7 +842,7 @@ namespace PROJECTO
                 // With no employee chosen yet, an empty name is sent, which matches no one.
                 cmd.Parameters.AddWithValue("@empleado", empleado_actual ?? "");
 
-                MySqlDataReader result = cmd.ExecuteReader();
+                MySqlDataReader result = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 fecha_color = null;
                 while (result.Read()){
 
@@ -868,6 +876,8 @@ namespace PROJECTO
                 {
                     bubbleActualizar.Enabled = false;
                     bubbleGuardar.Enabled = true;
+                    // With no stored records shown, several employees can be selected again.
+                    listEmpleados.SelectionMode = SelectionMode.MultiExtended;
                 }
 
                 // Removing before adding keeps a single PaintLabel subscription across repeated
@@ -1016,6 +1026,8 @@ namespace PROJECTO
                 Int32 year = this.Calendario.DisplayMonth.Year;
 
                 deleteRecords(listEmpleados.SelectedItem.ToString(), "" + year + "-" + mes);
+                // Reloads the stored days, so the deleted ones are no longer painted.
+                paintCalendar();
 
                 styleCalendar();
                 Calendario.Refresh();

@@ -41,7 +41,8 @@ namespace PROJECTO
         /// <summary>
         /// actualiza el color de la jornada a guardar en la base de datos
         /// </summary>
-        private void updateColor() {
+        /// <param name="colorRepetido">color que ya fallo en el intento anterior (-1 en el primero).</param>
+        private void updateColor(int colorRepetido = -1) {
             try
             {
                 String query = "UPDATE  jornadas SET color = '" + saveColor() + "' WHERE nombre_jornada = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(tNombreJornada.Text.ToUpper()) + "' ";
@@ -50,7 +51,9 @@ namespace PROJECTO
             catch (Exception e)
             {
                 MessageBox.Show("En la Base De Datos ya hay una JORNADA con este COLOR. \nDebe cambiarlo ya que cada jornada esta intimamente ligada a un COLOR. Por favor intente de nuevo.\nSi presentan inconvenientes favor comuniquese con el DESARROLLADOR DE LA APLICACION..! ", "Error de COLOR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                updateColor();
+                // el mismo color otra vez (o el dialogo cancelado) no se reintenta, y la jornada no se informa como guardada
+                if (idColor == colorRepetido) throw;
+                updateColor(idColor);
               
             }
 
@@ -332,7 +335,7 @@ namespace PROJECTO
                       label2.Location = new System.Drawing.Point(x2, y2);
                       label2.Size = new System.Drawing.Size(75, 23);
                       panelListJornadas.Controls.Add(label2);
-
+            ResumeLayout(false);
             
         }
         /// <summary>
@@ -377,7 +380,7 @@ namespace PROJECTO
             {
 
                 MessageBox.Show("error en saveJornada : " + e.ToString());
-                if (string.Compare(e.ToString().Substring(0, e.ToString().Length), "Duplicate") >= 0)
+                if (e.ToString().Contains("Duplicate"))
                 {
                     MessageBox.Show("El color seleccionado se encuentra registrado\n con referencia a otra Jornada\nPor favor RECTIFIQUE he intente de Nuevo..!", "Color duplicado", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
@@ -444,7 +447,7 @@ namespace PROJECTO
             expandablePanel2.TitleStyle.GradientAngle = 90;
             expandablePanel2.TitleText = "Horas..!";
             this.panelListJornadas.Controls.Add(expandablePanel2);
-
+            this.ResumeLayout(false);
         }
 
         private void tabItem2_Click_1(object sender, EventArgs e)

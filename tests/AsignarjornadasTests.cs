@@ -101,6 +101,15 @@ namespace PROJECTO.Tests
             string p = m.ToString("yyyy-MM-");
             Assert.Equal(new[] { "101 " + p + "20 diurna", "101 " + p + "21 nocturna", "102 " + p + "20 diurna", "102 " + p + "21 nocturna" }, Horarios());
             Assert.Contains(Ui.Messages, s => s.StartsWith("Horario Guardado..!"));
+
+            // The next employee gets only the day painted for her.
+            Ui.Get<ListBox>(form, "listCargos").SelectedItem = "aseadora";
+            Ui.Press(form, "listCargos");
+            Ui.Get<ListBox>(form, "listEmpleados").SetSelected(0, true);
+            Ui.Press(form, "listEmpleados");
+            Click(Day(form, 3));
+            Ui.Press(form, "bubbleGuardar");
+            Assert.Equal(new[] { "103 " + p + "03 diurna" }, Horarios().Where(h => h.StartsWith("103")));
         }
 
         [Fact]
@@ -130,6 +139,12 @@ namespace PROJECTO.Tests
             Ui.Press(form, "listEmpleados");
             Ui.Press(form, "bubbleGuardar");
             Assert.Equal(new[] { "101 " + Calendar(form).DisplayMonth.ToString("yyyy-MM-") + "14 diurna" }, Horarios());
+
+            // After her stored month, an employee with none and then several can be selected.
+            list.SetSelected(1, true);
+            Ui.Press(form, "listEmpleados");
+            list.SetSelected(0, true);
+            Assert.Equal(2, list.SelectedItems.Count);
         }
 
         [Fact]
@@ -171,6 +186,12 @@ namespace PROJECTO.Tests
             Ui.Press(form, "bubbleActualizar");
             Assert.Equal(new[] { "101 " + p + "05 diurna", "101 " + p + "06 nocturna", "101 " + p + "18 diurna", "102 " + p + "06 diurna" }, Horarios());
             Assert.Contains(Ui.Messages, s => s.StartsWith("Horario Actualizado..!"));
+
+            // Modificar for the next employee does not take the days just stored for ana.
+            Ui.Get<ListBox>(form, "listEmpleados").SetSelected(1, true);
+            Ui.Press(form, "listEmpleados");
+            Ui.Press(form, "bubbleActualizar");
+            Assert.Equal(new[] { "102 " + p + "06 diurna" }, Horarios().Where(h => h.StartsWith("102")));
         }
 
         [Fact]

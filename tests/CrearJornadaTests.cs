@@ -108,6 +108,17 @@ namespace PROJECTO.Tests
             Assert.StartsWith("ColorDialog: ", Ui.Messages[2]);
             Assert.StartsWith("Jornada Guardada.!", Ui.Messages[3]);
             Assert.Equal(new[] { "TARDE", "null", "null", "null", "null", "null", "null", "00:00", "01:00", Blue }, Jornadas()[1]);
+
+            // The taken colour again (as when the dialog is cancelled) ends the asking, with no success reported.
+            Ui.Messages.Clear();
+            Set(f, "tNombreJornada", "noche");
+            Ui.Colors.Enqueue(Color.Red);
+            Timer free = new Timer { Interval = 50 };   // should the asking go on, a free colour ends it
+            free.Tick += (s, e) => { if (Ui.Messages.Count > 6 && Ui.Colors.Count == 0) Ui.Colors.Enqueue(Color.Lime); };
+            free.Start();
+            Ui.Press(f, "bubbleGuardar");
+            free.Dispose();
+            Assert.Equal(new[] { "ColorDialog", "Error de COLOR", "ColorDialog", "Error de COLOR" }, Ui.Messages.Select(m => m.Substring(0, m.IndexOf(':'))));
             f.Close();
         }
 
