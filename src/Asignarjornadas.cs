@@ -470,6 +470,14 @@ namespace PROJECTO
 
         
         /// <summary>
+        /// Forgets the stored days, so the next employee or month starts with none.
+        /// </summary>
+        private void clearDays(){
+            inf1 = inf2 = inf3 = inf4 = inf5 = inf6 = inf7 = inf8 = inf9 = inf10 = inf11 = inf12 = inf13 = inf14 = inf15 = inf16 = inf17 =
+                inf18 = inf19 = inf20 = inf21 = inf22 = inf23 = inf24 = inf25 = inf26 = inf27 = inf28 = inf29 = inf30 = inf31 = null;
+        }
+
+        /// <summary>
         /// Inserts one horarios row per selected employee for every day that has a shift assigned,
         /// all within the calendar's displayed month.
         /// </summary>
@@ -524,9 +532,7 @@ namespace PROJECTO
 
                     }
 
-                    // The stored days are forgotten, so the next employee or month starts with none.
-                    inf1 = inf2 = inf3 = inf4 = inf5 = inf6 = inf7 = inf8 = inf9 = inf10 = inf11 = inf12 = inf13 = inf14 = inf15 = inf16 = inf17 =
-                        inf18 = inf19 = inf20 = inf21 = inf22 = inf23 = inf24 = inf25 = inf26 = inf27 = inf28 = inf29 = inf30 = inf31 = null;
+                    clearDays();
 
                     MessageBox.Show("El Horario para los Empledos seleccionados se ha GUARDADO de manera Satisfactoria..!", "Horario Guardado..!", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
@@ -761,9 +767,7 @@ namespace PROJECTO
                     if (inf31 != null) { update(cedula, year + "-" + mes + "-31", inf31); }
                 }
 
-                // The stored days are forgotten, so the next employee or month starts with none.
-                inf1 = inf2 = inf3 = inf4 = inf5 = inf6 = inf7 = inf8 = inf9 = inf10 = inf11 = inf12 = inf13 = inf14 = inf15 = inf16 = inf17 =
-                    inf18 = inf19 = inf20 = inf21 = inf22 = inf23 = inf24 = inf25 = inf26 = inf27 = inf28 = inf29 = inf30 = inf31 = null;
+                clearDays();
 
                 MessageBox.Show("El Horario para los Empledos seleccionados se ha ACTUALIZADO de manera Satisfactoria..!", "Horario Actualizado..!", MessageBoxButtons.OK, MessageBoxIcon.Information);
 

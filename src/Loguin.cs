@@ -103,7 +103,8 @@ namespace PROJECTO
             {
                 MySql.Data.MySqlClient.MySqlCommand cmd1 = new MySql.Data.MySqlClient.MySqlCommand();
                 // The shift of the current hour, in the same bands as below.
-                int turno = current_time() >= 5 && current_time() <= 11 ? 1 : current_time() >= 12 && current_time() <= 18 ? 2 : current_time() >= 19 && current_time() <= 22 ? 3 : 4;
+                int hora = current_time();
+                int turno = hora >= 5 && hora <= 11 ? 1 : hora >= 12 && hora <= 18 ? 2 : hora >= 19 && hora <= 22 ? 3 : 4;
                 // Reads this ID's control_horario row for today and the current shift.
                 cmd1.Connection = ClassConect.ConectionFine; cmd1.CommandText = "SELECT switch FROM control_horario WHERE cedula = @cedula AND fecha = (SELECT CURRENT_DATE()) AND turno = " + turno + " ";
                 cmd1.Parameters.AddWithValue("@cedula", reflexCedula.Text);
