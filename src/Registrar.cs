@@ -300,7 +300,7 @@ namespace PROJECTO
             this.bubbleEliminar.ImageLarge = ((System.Drawing.Image)(resources.GetObject("bubbleEliminar.ImageLarge")));
             this.bubbleEliminar.Name = "bubbleEliminar";
             this.bubbleEliminar.TooltipText = "Eliminar";
-            this.bubbleEliminar.Click += new DevComponents.DotNetBar.ClickEventHandler(this.bubbleButton5_Click);
+            this.bubbleEliminar.Click += new DevComponents.DotNetBar.ClickEventHandler(this.bubbleEliminar_Click);
             // 
             // bubbleButton13
             // 
@@ -576,7 +576,7 @@ namespace PROJECTO
             this.tCargo.Size = new System.Drawing.Size(324, 20);
             this.tCargo.TabIndex = 22;
             this.tCargo.WatermarkText = "cargo u ocupacion";
-            this.tCargo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cRol_KeyDown);
+            this.tCargo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tCargo_KeyDown);
             // 
             // tCorreoPersonal
             // 
@@ -1073,7 +1073,7 @@ namespace PROJECTO
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void bubbleButton5_Click(object sender, DevComponents.DotNetBar.ClickEventArgs e)
+        private void bubbleEliminar_Click(object sender, DevComponents.DotNetBar.ClickEventArgs e)
         {
             DialogResult r = MessageBox.Show("Seguro de Desea eliminar este funcionario..?", "Eliminar Funcionario", MessageBoxButtons.YesNo,MessageBoxIcon.Warning);
 
@@ -1081,7 +1081,7 @@ namespace PROJECTO
                 cmd = new MySqlCommand();
                 cmd.Connection = ClassConect.ConectionFine;
                 // Marks the record Inactivo instead of removing the row. The button is enabled
-                // only after a lookup (1302), and tCedula is disabled then, so the key is the one
+                // only after a lookup (tCedula_KeyDown), and tCedula is disabled then, so the key is the one
                 // that was loaded.
                 cmd.CommandText = "UPDATE tabla_usuarios SET estado = 'Inactivo' WHERE cedula = @cedula";
                 cmd.Parameters.AddWithValue("@cedula", tCedula.Text);
@@ -1190,14 +1190,14 @@ namespace PROJECTO
         #region Foto de Usuario.
         public void savePhoto()
         {
-            OpenFileDialog mensaje = new OpenFileDialog();
-            mensaje.Filter = "Archivos (*.jpg)|*jpg|Archivos (*.png)|*.png|Archivos (*.gif)|*gif";
-            if (mensaje.ShowDialog() == DialogResult.OK)
+            OpenFileDialog dialogo = new OpenFileDialog();
+            dialogo.Filter = "Archivos (*.jpg)|*jpg|Archivos (*.png)|*.png|Archivos (*.gif)|*gif";
+            if (dialogo.ShowDialog() == DialogResult.OK)
             {
                 picturePhoto.SizeMode = PictureBoxSizeMode.StretchImage;
-                picturePhoto.Image = Image.FromFile(mensaje.FileName);
+                picturePhoto.Image = Image.FromFile(dialogo.FileName);
                 // Replaces the preallocated buffer with an array sized to the file.
-                photo = fileAbytes(mensaje.FileName);
+                photo = fileAbytes(dialogo.FileName);
 
                 loadPhoto = true;
             }
@@ -1238,8 +1238,8 @@ namespace PROJECTO
                 cmd.Parameters.AddWithValue("@municipio", tMunicipio.Text.ToUpper());
                 cmd.Parameters.AddWithValue("@tel_persona", tTelefonoPersonal.Text);
                 cmd.Parameters.AddWithValue("@e_mail", tCorreoPersonal.Text);
-                // tCargo is written to profecion and tProfecion to cargo. The lookup (1295) and
-                // UpdateData (1452, 1456) use the same crossed pairing, so changing one place
+                // tCargo is written to profecion and tProfecion to cargo. The lookup (tCedula_KeyDown) and
+                // UpdateData use the same crossed pairing, so changing one place
                 // means changing all of them.
                 cmd.Parameters.AddWithValue("@profecion", tCargo.Text);
                 cmd.Parameters.AddWithValue("@observaciones", Obsevaciones.Text);
@@ -1311,13 +1311,12 @@ namespace PROJECTO
         {
 
             FileStream fs = new FileStream(ruta, FileMode.Open, FileAccess.Read);
-            byte[] CD = new byte[fs.Length];
             BinaryReader bin = new BinaryReader(fs);
             // Convert.ToInt32 throws OverflowException for files over int.MaxValue bytes. A
-            // missing file throws at 1242.
-            CD = bin.ReadBytes(Convert.ToInt32(fs.Length));
+            // missing file throws in the FileStream constructor.
+            byte[] bytes = bin.ReadBytes(Convert.ToInt32(fs.Length));
             fs.Close();
-            return CD;
+            return bytes;
         }
         #endregion
 
@@ -1327,7 +1326,7 @@ namespace PROJECTO
             try
             {
 
-                if (e.KeyValue.ToString() == "13")//tecla enter
+                if (e.KeyCode == Keys.Enter)
                     {
                     cmd = new MySqlCommand();
                     cmd.Connection = ClassConect.ConectionFine;
@@ -1384,7 +1383,7 @@ namespace PROJECTO
                         bubbleGuardar.Enabled = false;
                         bubbleEliminar.Enabled = true;
 
-                        ((MemoryStream) flujo).Close();
+                        flujo.Close();
 
                     }
 
@@ -1426,7 +1425,7 @@ namespace PROJECTO
         /// <param name="e"></param>
         private void bubbleActualizar_Click(object sender, DevComponents.DotNetBar.ClickEventArgs e)
         {
-            // UpdateData runs without validateField, unlike the save path at 1350.
+            // UpdateData runs without validateField, unlike the save path (bubbleGuardar_Click).
             UpdateData();
         }
         #endregion
@@ -1536,8 +1535,8 @@ namespace PROJECTO
             {
                 MySqlCommand cmd = new MySqlCommand();
                 cmd.Connection = ClassConect.ConectionFine;
-                MySqlCommand pehoto = new MySqlCommand();
-                pehoto.Connection = ClassConect.ConectionFine;
+                MySqlCommand cmdPhoto = new MySqlCommand();
+                cmdPhoto.Connection = ClassConect.ConectionFine;
                 // Each update overwrites fecha_agregado with today's server date.
                 startUpdate("fecha_agregado", formatDate(dateCurrent()));
                 startUpdate("fecha_expedicion", formatDate(dFechaExpedicion.Text.ToUpper()));
@@ -1583,17 +1582,17 @@ namespace PROJECTO
                 }
                 if (loadPhoto)
                 {
-                    pehoto.CommandText = "UPDATE tabla_usuarios SET foto = @foto WHERE cedula = @cedula";
-                    pehoto.Parameters.AddWithValue("@foto", photo);
-                    pehoto.Parameters.AddWithValue("@cedula", tCedula.Text);
-                    pehoto.ExecuteNonQuery();
-                    pehoto.Dispose();
+                    cmdPhoto.CommandText = "UPDATE tabla_usuarios SET foto = @foto WHERE cedula = @cedula";
+                    cmdPhoto.Parameters.AddWithValue("@foto", photo);
+                    cmdPhoto.Parameters.AddWithValue("@cedula", tCedula.Text);
+                    cmdPhoto.ExecuteNonQuery();
+                    cmdPhoto.Dispose();
                 }
                 templateCreated = false;
                 loadPhoto = false;
                 MessageBox.Show("Los datos del funcionario con numero de CEDULA '" + tCedula.Text + "' \ny Nombres '" + TNombres.Text.ToUpper() + "'\nse ha ACTUALIZADO en la Base De Datos de manera Satisfactoria..! ", "Actualizar Informacion..!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // The buttons return to insert mode only when the try block completes. clearField
-                // at 1497 runs in either case and re-enables tCedula.
+                // below runs in either case and re-enables tCedula.
                 bubbleActualizar.Enabled = false;
                 bubbleEliminar.Enabled = false;
                 bubbleGuardar.Enabled = true;
@@ -1608,10 +1607,10 @@ namespace PROJECTO
         #endregion
 
         #region Metodo Rol de Administrador.
-        private void cRol_KeyDown(object sender,KeyEventArgs e)
+        private void tCargo_KeyDown(object sender,KeyEventArgs e)
         {
-            // Key code 40 is the down arrow; it selects the first match only when there is one.
-            if (e.KeyValue.ToString() == "40" && rol.listRol.Items.Count > 0)  //la flecha que va hacia abajo
+            // The down arrow selects the first match only when there is one.
+            if (e.KeyCode == Keys.Down && rol.listRol.Items.Count > 0)
             {
                 rol.listRol.SelectedIndex = 0; //pone el cursor en el primer item
                 rol.listRol.Focus();          //le doy el foco para que no siga moviendo el cursor en la caja texto
@@ -1637,9 +1636,9 @@ namespace PROJECTO
             try
             {
                 //localizacion de la forma principal
-                int and = this.Location.Y + this.tabControlPanel1.Location.Y + this.panelGlobalTap1.Location.Y + this.panelIzquierdoTap1.Location.Y + tCargo.Location.Y + 50; //este ultimo 50 es para hacer mas abajo
+                int posY = this.Location.Y + this.tabControlPanel1.Location.Y + this.panelGlobalTap1.Location.Y + this.panelIzquierdoTap1.Location.Y + tCargo.Location.Y + 50; //este ultimo 50 es para hacer mas abajo
                 // de la caja de texto la mini Ventana de coincidencias.
-                int yrd = this.Location.X + this.tabControlPanel1.Location.X + this.panelGlobalTap1.Location.X + this.panelIzquierdoTap1.Location.X + tCargo.Location.X + 5; // este + 5 es para hacer un poco mas derecha la ultima coincidencias.
+                int posX = this.Location.X + this.tabControlPanel1.Location.X + this.panelGlobalTap1.Location.X + this.panelIzquierdoTap1.Location.X + tCargo.Location.X + 5; // este + 5 es para hacer un poco mas derecha la ultima coincidencias.
 
                // The list is cleared and hidden first, so with no matches it stays hidden.
                rol.listRol.Items.Clear();
@@ -1648,7 +1647,7 @@ namespace PROJECTO
                 cmd.Connection = ClassConect.ConectionFine;
                 cmd.CommandText = "SELECT DISTINCT(cargo) FROM tabla_usuarios WHERE cargo LIKE @cargo";
                 // Prefix match. The text is uppercased because cargo values are stored uppercased
-                // (1187); matches are shown in lowercase.
+                // (saveData); matches are shown in lowercase.
                 cmd.Parameters.AddWithValue("@cargo", tCargo.Text.ToUpper() + "%");
                 MySqlDataReader tr = cmd.ExecuteReader();
                 try
@@ -1659,7 +1658,7 @@ namespace PROJECTO
                         // Runs once per matching row; the window is shown at the first one, so only
                         // when at least one row matches.
                         if (!rol.Visible) rol.Show(this);
-                        rol.Location = new Point(yrd, and);
+                        rol.Location = new Point(posX, posY);
                         tCargo.Focus();
                     }
                 }
