@@ -14,11 +14,11 @@ namespace PROJECTO
         public DevComponents.DotNetBar.LabelX label2 = new DevComponents.DotNetBar.LabelX();
         private int idColor=0;
         private bool guardar=false;
-        private int cooeX1 = 17;
-        private int cooeY1 = 14;
-        private int cooeX2 = 225;
-        private int cooeY2 = 14;
-        private int cointLabel=0;
+        private int coordX1 = 17;
+        private int coordY1 = 14;
+        private int coordX2 = 225;
+        private int coordY2 = 14;
+        private int countLabel=0;
 
         public CrearJornada()
         {
@@ -86,8 +86,7 @@ namespace PROJECTO
         {
             try
             {
-                Boolean result = saveJornada();
-                if (result == true)
+                if (saveJornada())
                 {
                     UpdateField();
                     updateColor();
@@ -223,9 +222,9 @@ namespace PROJECTO
             try
             {
                 String query = "UPDATE jornadas SET " + turnoInit + " = '"+dateE+"' WHERE nombre_jornada = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(tNombreJornada.Text.ToUpper()) + "' ";
-                MySql.Data.MySqlClient.MySqlDataReader r = ClassComand.ejecutarSQL(query);
+                ClassComand.ejecutarSQL(query);
                  query = "UPDATE jornadas SET " + turnoEnd + " = '" + dateS + "' WHERE nombre_jornada = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(tNombreJornada.Text.ToUpper()) + "' ";
-                 MySql.Data.MySqlClient.MySqlDataReader rr = ClassComand.ejecutarSQL(query);
+                 ClassComand.ejecutarSQL(query);
             }
             catch (Exception e)
             {
@@ -298,7 +297,7 @@ namespace PROJECTO
 
    
 
-        private void bubbleButton2_Click(object sender, DevComponents.DotNetBar.ClickEventArgs e)
+        private void bubbleActualizar_Click(object sender, DevComponents.DotNetBar.ClickEventArgs e)
         {
             guardar = false;
             update();
@@ -356,10 +355,10 @@ namespace PROJECTO
                     data[3] = r.GetString("t4_hora_entrada") + " - " + r.GetString("t4_hora_salida");
                     label = new DevComponents.DotNetBar.LabelX();
                     label2 = new DevComponents.DotNetBar.LabelX();
-                    label.Name="label_"+cointLabel;
+                    label.Name="label_"+countLabel;
                     // label
 
-                    label.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    label.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
                     label.Text = r.GetString("nombre_jornada").ToUpper();
                     // label2
                     this.label2.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemHotBackground;
@@ -369,11 +368,11 @@ namespace PROJECTO
                     this.label2.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
                     this.label2.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
                     this.label2.BackColor = System.Drawing.ColorTranslator.FromWin32(int.Parse(r.GetString("color")));
-                    newControl(label, label2, cooeX1, cooeY1, cooeX2, cooeY2);
+                    newControl(label, label2, coordX1, coordY1, coordX2, coordY2);
                     newPaneExpancible(data);
-                    cooeY1 += 25;
-                    cooeY2 += 25;
-                    cointLabel++;
+                    coordY1 += 25;
+                    coordY2 += 25;
+                    countLabel++;
                 }
             }
             catch (Exception e)
@@ -415,8 +414,8 @@ namespace PROJECTO
             expandablePanel2.CanvasColor = System.Drawing.SystemColors.Control;
             expandablePanel2.Expanded = false;
             expandablePanel2.ExpandedBounds = new System.Drawing.Rectangle(74, 36, 108, 70);
-            expandablePanel2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            expandablePanel2.Location = new System.Drawing.Point(cooeX2+80, cooeY1);
+            expandablePanel2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            expandablePanel2.Location = new System.Drawing.Point(coordX2+80, coordY1);
             expandablePanel2.Name = "expandablePanel2";
             expandablePanel2.Size = new System.Drawing.Size(108, 26);
             expandablePanel2.Style.Alignment = System.Drawing.StringAlignment.Center;
@@ -452,11 +451,11 @@ namespace PROJECTO
 
         private void tabItem2_Click_1(object sender, EventArgs e)
         {
-            cooeX1 = 17;
-            cooeY1 = 14;
-            cooeX2 = 225;
-            cooeY2 = 14;
-            cointLabel = 0;
+            coordX1 = 17;
+            coordY1 = 14;
+            coordX2 = 225;
+            coordY2 = 14;
+            countLabel = 0;
             panelListJornadas.Controls.Clear();
             loadLabel();
         }
@@ -468,7 +467,7 @@ namespace PROJECTO
 
         }
 
-        private void bubbleButton3_Click(object sender, DevComponents.DotNetBar.ClickEventArgs e)
+        private void bubbleImprimir_Click(object sender, DevComponents.DotNetBar.ClickEventArgs e)
         {
             String s = "hola";
 
@@ -557,7 +556,7 @@ namespace PROJECTO
                 }
 
                  query = " DELETE FROM jornadas WHERE nombre_jornada = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(tNombreJornada.Text.ToUpper()) + "' ";
-                 MySql.Data.MySqlClient.MySqlDataReader rrr = ClassComand.ejecutarSQL(query);
+                 ClassComand.ejecutarSQL(query);
                 saveData();
                  tNombreJornada.Text = null;
             }
@@ -568,14 +567,14 @@ namespace PROJECTO
 
         }
 
-        private void bubbleButton5_Click(object sender, DevComponents.DotNetBar.ClickEventArgs e)
+        private void bubbleDelete_Click(object sender, DevComponents.DotNetBar.ClickEventArgs e)
         {
             DialogResult result = MessageBox.Show("La jornada de nombre " + tNombreJornada.Text.ToUpper() + " sera ELIMINADA de la Base De Datos\n esta seguro(a) que desea continuar..?", "Jornada Eliminada.?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 
             if (result == DialogResult.Yes)
             {
                 String query = " DELETE FROM jornadas WHERE nombre_jornada = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(tNombreJornada.Text.ToUpper()) + "' ";
-                MySql.Data.MySqlClient.MySqlDataReader rrr = ClassComand.ejecutarSQL(query);
+                ClassComand.ejecutarSQL(query);
                 MessageBox.Show("La jornada de nombre " + tNombreJornada.Text.ToUpper() + " se ELIMINO\nSatisfactoriamente en la Base De Datos..!", "Jornada Eliminada.!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 bubbleDelete.Enabled = false;
                 bubbleActualizar.Enabled = false;
@@ -597,7 +596,7 @@ namespace PROJECTO
 
         private void tNombreJornada_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue.ToString() == "13")
+            if (e.KeyCode == Keys.Enter)
             {
                 changesInit();
                 try
@@ -857,7 +856,7 @@ namespace PROJECTO
             this.bubbleActualizar.ImageLarge = ((System.Drawing.Image)(resources.GetObject("bubbleActualizar.ImageLarge")));
             this.bubbleActualizar.Name = "bubbleActualizar";
             this.bubbleActualizar.TooltipText = "Modificar";
-            this.bubbleActualizar.Click += new DevComponents.DotNetBar.ClickEventHandler(this.bubbleButton2_Click);
+            this.bubbleActualizar.Click += new DevComponents.DotNetBar.ClickEventHandler(this.bubbleActualizar_Click);
             // 
             // bubbleImprimir
             // 
@@ -866,7 +865,7 @@ namespace PROJECTO
             this.bubbleImprimir.ImageLarge = ((System.Drawing.Image)(resources.GetObject("bubbleImprimir.ImageLarge")));
             this.bubbleImprimir.Name = "bubbleImprimir";
             this.bubbleImprimir.TooltipText = "Imprimir";
-            this.bubbleImprimir.Click += new DevComponents.DotNetBar.ClickEventHandler(this.bubbleButton3_Click);
+            this.bubbleImprimir.Click += new DevComponents.DotNetBar.ClickEventHandler(this.bubbleImprimir_Click);
             // 
             // bubbleButton4
             // 
@@ -883,7 +882,7 @@ namespace PROJECTO
             this.bubbleDelete.ImageLarge = ((System.Drawing.Image)(resources.GetObject("bubbleDelete.ImageLarge")));
             this.bubbleDelete.Name = "bubbleDelete";
             this.bubbleDelete.TooltipText = "Eliminar";
-            this.bubbleDelete.Click += new DevComponents.DotNetBar.ClickEventHandler(this.bubbleButton5_Click);
+            this.bubbleDelete.Click += new DevComponents.DotNetBar.ClickEventHandler(this.bubbleDelete_Click);
             // 
             // bubbleButton6
             // 
@@ -1650,7 +1649,7 @@ namespace PROJECTO
             this.bubbleButton10.Image = ((System.Drawing.Image)(resources.GetObject("bubbleButton10.Image")));
             this.bubbleButton10.ImageLarge = ((System.Drawing.Image)(resources.GetObject("bubbleButton10.ImageLarge")));
             this.bubbleButton10.Name = "bubbleButton10";
-            this.bubbleButton10.Click += new DevComponents.DotNetBar.ClickEventHandler(this.bubbleButton2_Click);
+            this.bubbleButton10.Click += new DevComponents.DotNetBar.ClickEventHandler(this.bubbleActualizar_Click);
             // 
             // bubbleButton11
             // 
