@@ -547,7 +547,7 @@ namespace PROJECTO
             this.Calendario.Text = "monthCalendarAdv1";
             this.Calendario.TodayButtonVisible = true;
             this.Calendario.MonthChanged += new System.EventHandler(this.Calendario_MonthChanged);
-            this.Calendario.ItemClick += new System.EventHandler(this.monthCalendarAdv2_ItemClick);
+            this.Calendario.ItemClick += new System.EventHandler(this.Calendario_ItemClick);
             // 
             // bubbleBar1
             // 

@@ -11,18 +11,18 @@ namespace PROJECTO
     public partial class Asignarjornadas : Form
     {
 
-        String inf1, inf2, inf3, inf4, inf5, inf6, inf7, inf8, inf9, inf10, inf11, inf12, inf13, inf14, inf15, inf16, 
-            inf17, inf18, inf19, inf20, inf21, inf22, inf23, 
-            inf25, inf26, inf27, inf28, inf29, inf30;
+        String jornadaDia1, jornadaDia2, jornadaDia3, jornadaDia4, jornadaDia5, jornadaDia6, jornadaDia7, jornadaDia8, jornadaDia9, jornadaDia10, jornadaDia11, jornadaDia12, jornadaDia13, jornadaDia14, jornadaDia15, jornadaDia16, 
+            jornadaDia17, jornadaDia18, jornadaDia19, jornadaDia20, jornadaDia21, jornadaDia22, jornadaDia23, 
+            jornadaDia25, jornadaDia26, jornadaDia27, jornadaDia28, jornadaDia29, jornadaDia30;
         LinkLabel label =  new LinkLabel();
         public DevComponents.DotNetBar.LabelX label2 = new DevComponents.DotNetBar.LabelX();
         DayLabel day;
         String MyDate = "";
-        int cooeX1, cooeY1, cooeX2, cooeY2;
+        int coordX1, coordY1, coordX2, coordY2;
         Int32 countLabel;
         String nameJornada = null;
-        String inf24 = null;
-        String inf31 = null;
+        String jornadaDia24 = null;
+        String jornadaDia31 = null;
         String currentColor = null;
         Boolean calendarClickeado = true;
         String empleado_actual = null;
@@ -36,8 +36,8 @@ namespace PROJECTO
         public Asignarjornadas()
         {
             InitializeComponent();
-            cooeX1 = 17;  cooeY1 = 14;
-            cooeX2 = 17;  cooeY2 = 30;
+            coordX1 = 17;  coordY1 = 14;
+            coordX2 = 17;  coordY2 = 30;
             countLabel = 0;
         }
 
@@ -169,7 +169,7 @@ namespace PROJECTO
                 // Control.ToString() yields "<type>, Text: <text>". Splitting on ':' and taking
                 // tmp[1] recovers the shift name. A name that itself contains ':' would be cut at
                 // its first colon.
-                e.Link.LinkData = (LinkLabel)sender;
+                e.Link.LinkData = sender;
 
                 String pr = e.Link.LinkData.ToString();
                 String[] tmp = pr.Split(':');
@@ -246,19 +246,19 @@ namespace PROJECTO
                     label.Name = "label_" + countLabel;
                     label.Font = new Font("Microsoft Sans Serif",
                                           8.25F,
-                                          ((FontStyle)(FontStyle.Bold)),
+                                          FontStyle.Bold,
                                           GraphicsUnit.Point,
-                                          ((Byte)(0)));
+                                          0);
                     label.Text = result.GetString("nombre_jornada").ToLower();
 
                     // Colours are stored as Win32 integers in text form, e.g. "255" maps to pure
                     // red.
                     label2.BackColor = ColorTranslator.FromWin32(Int32.Parse(result.GetString("color")));
 
-                    newControl(label, label2, cooeX1, cooeY1, cooeX2, cooeY2);
+                    newControl(label, label2, coordX1, coordY1, coordX2, coordY2);
                     // Both the link and the swatch move down together, keeping the 16 px gap
                     // between their rows.
-                    cooeY1 = cooeY1 + 37; cooeY2 = cooeY2 + 37;
+                    coordY1 = coordY1 + 37; coordY2 = coordY2 + 37;
 
                     countLabel++;
                 }
@@ -278,7 +278,7 @@ namespace PROJECTO
         /// Marks one calendar day with the selected shift. It paints the day in that shift's
         /// colour, logs the assignment, and records the shift name for that day number.
         /// </summary>
-        private void monthCalendarAdv2_ItemClick(object sender, EventArgs e)
+        private void Calendario_ItemClick(object sender, EventArgs e)
         {
             try{
                 // nameJornada is null until a shift link has been clicked.
@@ -309,7 +309,7 @@ namespace PROJECTO
                         }
 
                         // Example: a short date of "07/05/2012" gives the parts
-                        // ["07","05","2012"], so day 7 stores nameJornada in inf7.
+                        // ["07","05","2012"], so day 7 stores nameJornada in jornadaDia7.
                         commitDaySelected(daySelected(getFormatDate()));
 
                     }
@@ -372,97 +372,97 @@ namespace PROJECTO
             switch (numero)
             {
                 case 1:
-                    inf1 = nameJornada;
+                    jornadaDia1 = nameJornada;
                     break;
                 case 2:
-                    inf2 = nameJornada;
+                    jornadaDia2 = nameJornada;
                     break;
                 case 3:
-                    inf3 = nameJornada;
+                    jornadaDia3 = nameJornada;
                     break;
                 case 4:
-                    inf4 = nameJornada;
+                    jornadaDia4 = nameJornada;
                     break;
                 case 5:
-                    inf5 = nameJornada;
+                    jornadaDia5 = nameJornada;
                     break;
                 case 6:
-                    inf6 = nameJornada;
+                    jornadaDia6 = nameJornada;
                     break;
                 case 7:
-                    inf7 = nameJornada;
+                    jornadaDia7 = nameJornada;
                     break;
                 case 8:
-                    inf8 = nameJornada;
+                    jornadaDia8 = nameJornada;
                     break;
                 case 9:
-                    inf9 = nameJornada;
+                    jornadaDia9 = nameJornada;
                     break;
                 case 10:
-                    inf10 = nameJornada;
+                    jornadaDia10 = nameJornada;
                     break;
                 case 11:
-                    inf11 = nameJornada;
+                    jornadaDia11 = nameJornada;
                     break;
                 case 12:
-                    inf12 = nameJornada;
+                    jornadaDia12 = nameJornada;
                     break;
                 case 13:
-                    inf13 = nameJornada;
+                    jornadaDia13 = nameJornada;
                     break;
                 case 14:
-                    inf14 = nameJornada;
+                    jornadaDia14 = nameJornada;
                     break;
                 case 15:
-                    inf15 = nameJornada;
+                    jornadaDia15 = nameJornada;
                     break;
                 case 16:
-                    inf16 = nameJornada;
+                    jornadaDia16 = nameJornada;
                     break;
                 case 17:
-                    inf17 = nameJornada;
+                    jornadaDia17 = nameJornada;
                     break;
                 case 18:
-                    inf18 = nameJornada;
+                    jornadaDia18 = nameJornada;
                     break;
                 case 19:
-                    inf19 = nameJornada;
+                    jornadaDia19 = nameJornada;
                     break;
                 case 20:
-                    inf20 = nameJornada;
+                    jornadaDia20 = nameJornada;
                     break;
                 case 21:
-                    inf21 = nameJornada;
+                    jornadaDia21 = nameJornada;
                     break;
                 case 22:
-                    inf22 = nameJornada;
+                    jornadaDia22 = nameJornada;
                     break;
                 case 23:
-                    inf23 = nameJornada;
+                    jornadaDia23 = nameJornada;
                     break;
                 case 24:
-                    inf24 = nameJornada;
+                    jornadaDia24 = nameJornada;
                     break;
                 case 25:
-                    inf25 = nameJornada;
+                    jornadaDia25 = nameJornada;
                     break;
                 case 26:
-                    inf26 = nameJornada;
+                    jornadaDia26 = nameJornada;
                     break;
                 case 27:
-                    inf27 = nameJornada;
+                    jornadaDia27 = nameJornada;
                     break;
                 case 28:
-                    inf28 = nameJornada;
+                    jornadaDia28 = nameJornada;
                     break;
                 case 29:
-                    inf29 = nameJornada;
+                    jornadaDia29 = nameJornada;
                     break;
                 case 30:
-                    inf30 = nameJornada;
+                    jornadaDia30 = nameJornada;
                     break;
                 case 31:
-                    inf31 = nameJornada;
+                    jornadaDia31 = nameJornada;
                     break;
             }
 
@@ -473,8 +473,8 @@ namespace PROJECTO
         /// Forgets the stored days, so the next employee or month starts with none.
         /// </summary>
         private void clearDays(){
-            inf1 = inf2 = inf3 = inf4 = inf5 = inf6 = inf7 = inf8 = inf9 = inf10 = inf11 = inf12 = inf13 = inf14 = inf15 = inf16 = inf17 =
-                inf18 = inf19 = inf20 = inf21 = inf22 = inf23 = inf24 = inf25 = inf26 = inf27 = inf28 = inf29 = inf30 = inf31 = null;
+            jornadaDia1 = jornadaDia2 = jornadaDia3 = jornadaDia4 = jornadaDia5 = jornadaDia6 = jornadaDia7 = jornadaDia8 = jornadaDia9 = jornadaDia10 = jornadaDia11 = jornadaDia12 = jornadaDia13 = jornadaDia14 = jornadaDia15 = jornadaDia16 = jornadaDia17 =
+                jornadaDia18 = jornadaDia19 = jornadaDia20 = jornadaDia21 = jornadaDia22 = jornadaDia23 = jornadaDia24 = jornadaDia25 = jornadaDia26 = jornadaDia27 = jornadaDia28 = jornadaDia29 = jornadaDia30 = jornadaDia31 = null;
         }
 
         /// <summary>
@@ -498,37 +498,37 @@ namespace PROJECTO
                     foreach (String cedula in ArrayCedulas)
                     {
 
-                        if (inf1 != null) insertData(cedula, year + "-" + mes + "-01", inf1);
-                        if (inf2 != null) insertData(cedula, year + "-" + mes + "-02", inf2);
-                        if (inf3 != null) insertData(cedula, year + "-" + mes + "-03", inf3);
-                        if (inf4 != null) insertData(cedula, year + "-" + mes + "-04", inf4);
-                        if (inf5 != null) insertData(cedula, year + "-" + mes + "-05", inf5);
-                        if (inf6 != null) insertData(cedula, year + "-" + mes + "-06", inf6);
-                        if (inf7 != null) insertData(cedula, year + "-" + mes + "-07", inf7);
-                        if (inf8 != null) insertData(cedula, year + "-" + mes + "-08", inf8);
-                        if (inf9 != null) insertData(cedula, year + "-" + mes + "-09", inf9);
-                        if (inf10 != null) insertData(cedula, year + "-" + mes + "-10", inf10);
-                        if (inf11 != null) insertData(cedula, year + "-" + mes + "-11", inf11);
-                        if (inf12 != null) insertData(cedula, year + "-" + mes + "-12", inf12);
-                        if (inf13 != null) insertData(cedula, year + "-" + mes + "-13", inf13);
-                        if (inf14 != null) insertData(cedula, year + "-" + mes + "-14", inf14);
-                        if (inf15 != null) insertData(cedula, year + "-" + mes + "-15", inf15);
-                        if (inf16 != null) insertData(cedula, year + "-" + mes + "-16", inf16);
-                        if (inf17 != null) insertData(cedula, year + "-" + mes + "-17", inf17);
-                        if (inf18 != null) insertData(cedula, year + "-" + mes + "-18", inf18);
-                        if (inf19 != null) insertData(cedula, year + "-" + mes + "-19", inf19);
-                        if (inf20 != null) insertData(cedula, year + "-" + mes + "-20", inf20);
-                        if (inf21 != null) insertData(cedula, year + "-" + mes + "-21", inf21);
-                        if (inf22 != null) insertData(cedula, year + "-" + mes + "-22", inf22);
-                        if (inf23 != null) insertData(cedula, year + "-" + mes + "-23", inf23);
-                        if (inf24 != null) insertData(cedula, year + "-" + mes + "-24", inf24);
-                        if (inf25 != null) insertData(cedula, year + "-" + mes + "-25", inf25);
-                        if (inf26 != null) insertData(cedula, year + "-" + mes + "-26", inf26);
-                        if (inf27 != null) insertData(cedula, year + "-" + mes + "-27", inf27);
-                        if (inf28 != null) insertData(cedula, year + "-" + mes + "-28", inf28);
-                        if (inf29 != null) insertData(cedula, year + "-" + mes + "-29", inf29);
-                        if (inf30 != null) insertData(cedula, year + "-" + mes + "-30", inf30);
-                        if (inf31 != null) insertData(cedula, year + "-" + mes + "-31", inf31);
+                        if (jornadaDia1 != null) insertData(cedula, year + "-" + mes + "-01", jornadaDia1);
+                        if (jornadaDia2 != null) insertData(cedula, year + "-" + mes + "-02", jornadaDia2);
+                        if (jornadaDia3 != null) insertData(cedula, year + "-" + mes + "-03", jornadaDia3);
+                        if (jornadaDia4 != null) insertData(cedula, year + "-" + mes + "-04", jornadaDia4);
+                        if (jornadaDia5 != null) insertData(cedula, year + "-" + mes + "-05", jornadaDia5);
+                        if (jornadaDia6 != null) insertData(cedula, year + "-" + mes + "-06", jornadaDia6);
+                        if (jornadaDia7 != null) insertData(cedula, year + "-" + mes + "-07", jornadaDia7);
+                        if (jornadaDia8 != null) insertData(cedula, year + "-" + mes + "-08", jornadaDia8);
+                        if (jornadaDia9 != null) insertData(cedula, year + "-" + mes + "-09", jornadaDia9);
+                        if (jornadaDia10 != null) insertData(cedula, year + "-" + mes + "-10", jornadaDia10);
+                        if (jornadaDia11 != null) insertData(cedula, year + "-" + mes + "-11", jornadaDia11);
+                        if (jornadaDia12 != null) insertData(cedula, year + "-" + mes + "-12", jornadaDia12);
+                        if (jornadaDia13 != null) insertData(cedula, year + "-" + mes + "-13", jornadaDia13);
+                        if (jornadaDia14 != null) insertData(cedula, year + "-" + mes + "-14", jornadaDia14);
+                        if (jornadaDia15 != null) insertData(cedula, year + "-" + mes + "-15", jornadaDia15);
+                        if (jornadaDia16 != null) insertData(cedula, year + "-" + mes + "-16", jornadaDia16);
+                        if (jornadaDia17 != null) insertData(cedula, year + "-" + mes + "-17", jornadaDia17);
+                        if (jornadaDia18 != null) insertData(cedula, year + "-" + mes + "-18", jornadaDia18);
+                        if (jornadaDia19 != null) insertData(cedula, year + "-" + mes + "-19", jornadaDia19);
+                        if (jornadaDia20 != null) insertData(cedula, year + "-" + mes + "-20", jornadaDia20);
+                        if (jornadaDia21 != null) insertData(cedula, year + "-" + mes + "-21", jornadaDia21);
+                        if (jornadaDia22 != null) insertData(cedula, year + "-" + mes + "-22", jornadaDia22);
+                        if (jornadaDia23 != null) insertData(cedula, year + "-" + mes + "-23", jornadaDia23);
+                        if (jornadaDia24 != null) insertData(cedula, year + "-" + mes + "-24", jornadaDia24);
+                        if (jornadaDia25 != null) insertData(cedula, year + "-" + mes + "-25", jornadaDia25);
+                        if (jornadaDia26 != null) insertData(cedula, year + "-" + mes + "-26", jornadaDia26);
+                        if (jornadaDia27 != null) insertData(cedula, year + "-" + mes + "-27", jornadaDia27);
+                        if (jornadaDia28 != null) insertData(cedula, year + "-" + mes + "-28", jornadaDia28);
+                        if (jornadaDia29 != null) insertData(cedula, year + "-" + mes + "-29", jornadaDia29);
+                        if (jornadaDia30 != null) insertData(cedula, year + "-" + mes + "-30", jornadaDia30);
+                        if (jornadaDia31 != null) insertData(cedula, year + "-" + mes + "-31", jornadaDia31);
 
                     }
 
@@ -656,7 +656,7 @@ namespace PROJECTO
             this.Calendario.Colors.Day.BorderColor = System.Drawing.Color.Transparent;
             this.Calendario.Colors.Day.TextColor = System.Drawing.Color.Black;
             this.Calendario.Colors.DayLabel.BackColor = System.Drawing.Color.Blue;
-            this.Calendario.Colors.DayLabel.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.Calendario.Colors.DayLabel.BackColor2 = System.Drawing.Color.FromArgb(192, 255, 255);
             this.Calendario.Colors.DayMarker.BackColor = System.Drawing.Color.Transparent;
             this.Calendario.Colors.DayMarker.BackColor2 = System.Drawing.Color.Transparent;
             this.Calendario.Colors.DaysDividerBorderColors = System.Drawing.Color.Chartreuse;
@@ -691,8 +691,8 @@ namespace PROJECTO
             this.Calendario.TabIndex = 2;
             this.Calendario.Text = "monthCalendarAdv1";
             this.Calendario.TodayButtonVisible = true;
-            this.Calendario.ItemClick -= new System.EventHandler(this.monthCalendarAdv2_ItemClick);
-            this.Calendario.ItemClick += new System.EventHandler(this.monthCalendarAdv2_ItemClick);
+            this.Calendario.ItemClick -= new System.EventHandler(this.Calendario_ItemClick);
+            this.Calendario.ItemClick += new System.EventHandler(this.Calendario_ItemClick);
         }
 
         /// <summary>
@@ -726,7 +726,7 @@ namespace PROJECTO
                 String mes = this.Calendario.DisplayMonth.Month.ToString();
                 // The month is zero-padded here, e.g. 5 becomes "05", so dates read like
                 // "2012-05-07".
-                if(!(mes.ToString().Length > 1))
+                if(!(mes.Length > 1))
                     mes = "0" + mes;
                 Int32 year = this.Calendario.DisplayMonth.Year;
 
@@ -734,37 +734,37 @@ namespace PROJECTO
 
                 foreach (String cedula in ArrayCedulas)
                 {
-                    if (inf1 != null) { update(cedula, year + "-" + mes + "-01", inf1); }
-                    if (inf2 != null) { update(cedula, year + "-" + mes + "-02", inf2); }
-                    if (inf3 != null) { update(cedula, year + "-" + mes + "-03", inf3); }
-                    if (inf4 != null) { update(cedula, year + "-" + mes + "-04", inf4); }
-                    if (inf5 != null) { update(cedula, year + "-" + mes + "-05", inf5); }
-                    if (inf6 != null) { update(cedula, year + "-" + mes + "-06", inf6); }
-                    if (inf7 != null) { update(cedula, year + "-" + mes + "-07", inf7); }
-                    if (inf8 != null) { update(cedula, year + "-" + mes + "-08", inf8); }
-                    if (inf9 != null) { update(cedula, year + "-" + mes + "-09", inf9); }
-                    if (inf10 != null) { update(cedula, year + "-" + mes + "-10", inf10); }
-                    if (inf11 != null) { update(cedula, year + "-" + mes + "-11", inf11); }
-                    if (inf12 != null) { update(cedula, year + "-" + mes + "-12", inf12); }
-                    if (inf13 != null) { update(cedula, year + "-" + mes + "-13", inf13); }
-                    if (inf14 != null) { update(cedula, year + "-" + mes + "-14", inf14); }
-                    if (inf15 != null) { update(cedula, year + "-" + mes + "-15", inf15); }
-                    if (inf16 != null) { update(cedula, year + "-" + mes + "-16", inf16); }
-                    if (inf17 != null) { update(cedula, year + "-" + mes + "-17", inf17); }
-                    if (inf18 != null) { update(cedula, year + "-" + mes + "-18", inf18); }
-                    if (inf19 != null) { update(cedula, year + "-" + mes + "-19", inf19); }
-                    if (inf20 != null) { update(cedula, year + "-" + mes + "-20", inf20); }
-                    if (inf21 != null) { update(cedula, year + "-" + mes + "-21", inf21); }
-                    if (inf22 != null) { update(cedula, year + "-" + mes + "-22", inf22); }
-                    if (inf23 != null) { update(cedula, year + "-" + mes + "-23", inf23); }
-                    if (inf24 != null) { update(cedula, year + "-" + mes + "-24", inf24); }
-                    if (inf25 != null) { update(cedula, year + "-" + mes + "-25", inf25); }
-                    if (inf26 != null) { update(cedula, year + "-" + mes + "-26", inf26); }
-                    if (inf27 != null) { update(cedula, year + "-" + mes + "-27", inf27); }
-                    if (inf28 != null) { update(cedula, year + "-" + mes + "-28", inf28); }
-                    if (inf29 != null) { update(cedula, year + "-" + mes + "-29", inf29); }
-                    if (inf30 != null) { update(cedula, year + "-" + mes + "-30", inf30); }
-                    if (inf31 != null) { update(cedula, year + "-" + mes + "-31", inf31); }
+                    if (jornadaDia1 != null) { update(cedula, year + "-" + mes + "-01", jornadaDia1); }
+                    if (jornadaDia2 != null) { update(cedula, year + "-" + mes + "-02", jornadaDia2); }
+                    if (jornadaDia3 != null) { update(cedula, year + "-" + mes + "-03", jornadaDia3); }
+                    if (jornadaDia4 != null) { update(cedula, year + "-" + mes + "-04", jornadaDia4); }
+                    if (jornadaDia5 != null) { update(cedula, year + "-" + mes + "-05", jornadaDia5); }
+                    if (jornadaDia6 != null) { update(cedula, year + "-" + mes + "-06", jornadaDia6); }
+                    if (jornadaDia7 != null) { update(cedula, year + "-" + mes + "-07", jornadaDia7); }
+                    if (jornadaDia8 != null) { update(cedula, year + "-" + mes + "-08", jornadaDia8); }
+                    if (jornadaDia9 != null) { update(cedula, year + "-" + mes + "-09", jornadaDia9); }
+                    if (jornadaDia10 != null) { update(cedula, year + "-" + mes + "-10", jornadaDia10); }
+                    if (jornadaDia11 != null) { update(cedula, year + "-" + mes + "-11", jornadaDia11); }
+                    if (jornadaDia12 != null) { update(cedula, year + "-" + mes + "-12", jornadaDia12); }
+                    if (jornadaDia13 != null) { update(cedula, year + "-" + mes + "-13", jornadaDia13); }
+                    if (jornadaDia14 != null) { update(cedula, year + "-" + mes + "-14", jornadaDia14); }
+                    if (jornadaDia15 != null) { update(cedula, year + "-" + mes + "-15", jornadaDia15); }
+                    if (jornadaDia16 != null) { update(cedula, year + "-" + mes + "-16", jornadaDia16); }
+                    if (jornadaDia17 != null) { update(cedula, year + "-" + mes + "-17", jornadaDia17); }
+                    if (jornadaDia18 != null) { update(cedula, year + "-" + mes + "-18", jornadaDia18); }
+                    if (jornadaDia19 != null) { update(cedula, year + "-" + mes + "-19", jornadaDia19); }
+                    if (jornadaDia20 != null) { update(cedula, year + "-" + mes + "-20", jornadaDia20); }
+                    if (jornadaDia21 != null) { update(cedula, year + "-" + mes + "-21", jornadaDia21); }
+                    if (jornadaDia22 != null) { update(cedula, year + "-" + mes + "-22", jornadaDia22); }
+                    if (jornadaDia23 != null) { update(cedula, year + "-" + mes + "-23", jornadaDia23); }
+                    if (jornadaDia24 != null) { update(cedula, year + "-" + mes + "-24", jornadaDia24); }
+                    if (jornadaDia25 != null) { update(cedula, year + "-" + mes + "-25", jornadaDia25); }
+                    if (jornadaDia26 != null) { update(cedula, year + "-" + mes + "-26", jornadaDia26); }
+                    if (jornadaDia27 != null) { update(cedula, year + "-" + mes + "-27", jornadaDia27); }
+                    if (jornadaDia28 != null) { update(cedula, year + "-" + mes + "-28", jornadaDia28); }
+                    if (jornadaDia29 != null) { update(cedula, year + "-" + mes + "-29", jornadaDia29); }
+                    if (jornadaDia30 != null) { update(cedula, year + "-" + mes + "-30", jornadaDia30); }
+                    if (jornadaDia31 != null) { update(cedula, year + "-" + mes + "-31", jornadaDia31); }
                 }
 
                 clearDays();
@@ -1024,7 +1024,7 @@ namespace PROJECTO
 
                 String mes = this.Calendario.DisplayMonth.Month.ToString();
                 // Pads the month so the prefix reads "2012-05" and matches the stored dates.
-                if (!(mes.ToString().Length > 1))
+                if (!(mes.Length > 1))
                     mes = "0" + mes;
 
                 Int32 year = this.Calendario.DisplayMonth.Year;
