@@ -23,7 +23,7 @@ namespace PROJECTO
 	public class Loguin : System.Windows.Forms.Form
 	{
 
-        private DevComponents.DotNetBar.PanelEx panelListJornadas;
+        private DevComponents.DotNetBar.PanelEx panelEmpleado;
         public DevComponents.DotNetBar.Controls.ReflectionLabel reflexCentroCostos;
         private DevComponents.DotNetBar.LabelX labelX4;
         public DevComponents.DotNetBar.Controls.ReflectionLabel reflexCargo;
@@ -409,7 +409,7 @@ namespace PROJECTO
 		/// </summary>
         private void InitializeComponent()
         {
-            this.panelListJornadas = new DevComponents.DotNetBar.PanelEx();
+            this.panelEmpleado = new DevComponents.DotNetBar.PanelEx();
             this.reflectionSaludo = new DevComponents.DotNetBar.Controls.ReflectionLabel();
             this.reflexCentroCostos = new DevComponents.DotNetBar.Controls.ReflectionLabel();
             this.labelX4 = new DevComponents.DotNetBar.LabelX();
@@ -420,37 +420,37 @@ namespace PROJECTO
             this.reflexCedula = new DevComponents.DotNetBar.Controls.ReflectionLabel();
             this.labelX1 = new DevComponents.DotNetBar.LabelX();
             this.picturePhoto = new System.Windows.Forms.PictureBox();
-            this.panelListJornadas.SuspendLayout();
+            this.panelEmpleado.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picturePhoto)).BeginInit();
             this.SuspendLayout();
             // 
-            // panelListJornadas
+            // panelEmpleado
             // 
-            this.panelListJornadas.AutoScroll = true;
-            this.panelListJornadas.CanvasColor = System.Drawing.SystemColors.Control;
-            this.panelListJornadas.Controls.Add(this.reflectionSaludo);
-            this.panelListJornadas.Controls.Add(this.reflexCentroCostos);
-            this.panelListJornadas.Controls.Add(this.labelX4);
-            this.panelListJornadas.Controls.Add(this.reflexCargo);
-            this.panelListJornadas.Controls.Add(this.labelX3);
-            this.panelListJornadas.Controls.Add(this.reflexNombres);
-            this.panelListJornadas.Controls.Add(this.labelX2);
-            this.panelListJornadas.Controls.Add(this.reflexCedula);
-            this.panelListJornadas.Controls.Add(this.labelX1);
-            this.panelListJornadas.Controls.Add(this.picturePhoto);
-            this.panelListJornadas.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panelListJornadas.Location = new System.Drawing.Point(0, 0);
-            this.panelListJornadas.Name = "panelListJornadas";
-            this.panelListJornadas.Size = new System.Drawing.Size(532, 419);
-            this.panelListJornadas.Style.Alignment = System.Drawing.StringAlignment.Center;
-            this.panelListJornadas.Style.BackColor1.Color = System.Drawing.Color.Transparent;
-            this.panelListJornadas.Style.BackColor2.Color = System.Drawing.Color.LightGray;
-            this.panelListJornadas.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-            this.panelListJornadas.Style.BorderColor.Color = System.Drawing.Color.Gray;
-            this.panelListJornadas.Style.BorderWidth = 3;
-            this.panelListJornadas.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
-            this.panelListJornadas.Style.GradientAngle = 90;
-            this.panelListJornadas.TabIndex = 3;
+            this.panelEmpleado.AutoScroll = true;
+            this.panelEmpleado.CanvasColor = System.Drawing.SystemColors.Control;
+            this.panelEmpleado.Controls.Add(this.reflectionSaludo);
+            this.panelEmpleado.Controls.Add(this.reflexCentroCostos);
+            this.panelEmpleado.Controls.Add(this.labelX4);
+            this.panelEmpleado.Controls.Add(this.reflexCargo);
+            this.panelEmpleado.Controls.Add(this.labelX3);
+            this.panelEmpleado.Controls.Add(this.reflexNombres);
+            this.panelEmpleado.Controls.Add(this.labelX2);
+            this.panelEmpleado.Controls.Add(this.reflexCedula);
+            this.panelEmpleado.Controls.Add(this.labelX1);
+            this.panelEmpleado.Controls.Add(this.picturePhoto);
+            this.panelEmpleado.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelEmpleado.Location = new System.Drawing.Point(0, 0);
+            this.panelEmpleado.Name = "panelEmpleado";
+            this.panelEmpleado.Size = new System.Drawing.Size(532, 419);
+            this.panelEmpleado.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panelEmpleado.Style.BackColor1.Color = System.Drawing.Color.Transparent;
+            this.panelEmpleado.Style.BackColor2.Color = System.Drawing.Color.LightGray;
+            this.panelEmpleado.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.panelEmpleado.Style.BorderColor.Color = System.Drawing.Color.Gray;
+            this.panelEmpleado.Style.BorderWidth = 3;
+            this.panelEmpleado.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.panelEmpleado.Style.GradientAngle = 90;
+            this.panelEmpleado.TabIndex = 3;
             // 
             // reflectionSaludo
             // 
@@ -543,12 +543,12 @@ namespace PROJECTO
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(532, 419);
-            this.Controls.Add(this.panelListJornadas);
+            this.Controls.Add(this.panelEmpleado);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Loguin";
             this.Text = "Loguin";
             this.Load += new System.EventHandler(this.Loguin_Load);
-            this.panelListJornadas.ResumeLayout(false);
+            this.panelEmpleado.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.picturePhoto)).EndInit();
             this.ResumeLayout(false);
 
