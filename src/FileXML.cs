@@ -20,7 +20,7 @@ namespace PROJECTO
             foreach (XmlNode nodetext in searchtext)
             {
                 // A missing ip element makes this throw.
-                ip = nodetext.SelectSingleNode("ip").InnerText.ToString();
+                ip = nodetext.SelectSingleNode("ip").InnerText;
             }
             return ip;       
         }
@@ -36,7 +36,7 @@ namespace PROJECTO
             foreach (XmlNode nodetext in searchtext)
             {
                 // A missing password element makes this throw.
-                psw = nodetext.SelectSingleNode("password").InnerText.ToString();             
+                psw = nodetext.SelectSingleNode("password").InnerText;             
             }
             return psw;       
         }

@@ -42,7 +42,7 @@ namespace PROJECTO
             this.start.Size = new System.Drawing.Size(75, 23);
             this.start.TabIndex = 0;
             this.start.Text = "start";
-            this.start.Click += new System.EventHandler(this.buttonX1_Click);
+            this.start.Click += new System.EventHandler(this.start_Click);
             // 
             // labelX1
             // 

@@ -20,7 +20,7 @@ namespace PROJECTO
             
        }
 
-        private void test()
+        private void mostrarHora()
         {
             Function del=null;
             while (true)
@@ -55,14 +55,14 @@ namespace PROJECTO
         Thread hilo;
         
 
-        private void buttonX1_Click(object sender, EventArgs e)
+        private void start_Click(object sender, EventArgs e)
         {
             try
             {
                 // Each click starts a new worker in place of the one running, which is aborted; the
                 // latest is kept here and aborted on close.
                 if (hilo != null) hilo.Abort();
-                hilo = new Thread(test);
+                hilo = new Thread(mostrarHora);
                 hilo.Start();
             }
             catch (Exception e1)
