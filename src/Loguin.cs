@@ -102,7 +102,7 @@ namespace PROJECTO
             try
             {
                 MySql.Data.MySqlClient.MySqlCommand cmd1 = new MySql.Data.MySqlClient.MySqlCommand();
-                // The shift of the current hour, in the same bands as below.
+                // The shift of the current hour, read once: the query and the rows built below use it.
                 int hora = current_time();
                 int turno = hora >= 5 && hora <= 11 ? 1 : hora >= 12 && hora <= 18 ? 2 : hora >= 19 && hora <= 22 ? 3 : 4;
                 // Reads this ID's control_horario row for today and the current shift.
@@ -129,22 +129,22 @@ namespace PROJECTO
                 else 
                 {
                         //  TURNO 1
-                        if (current_time() >= 5 && current_time() <= 11)
+                        if (turno == 1)
                         {
                                 loadDataControl_horarios("t1_hora_entrada","t1_hora_salida",1);
                         }
                         //  TURNO 2
-                        else if (current_time() >= 12 && current_time() <= 18)
+                        else if (turno == 2)
                         {
                                 loadDataControl_horarios("t2_hora_entrada", "t2_hora_salida",2);
                         }
                         //  TURNO 3
-                        else if (current_time() >= 19 && current_time() <= 22)
+                        else if (turno == 3)
                         {
                                 loadDataControl_horarios("t3_hora_entrada", "t3_hora_salida",3);
                         }
                         //  TURNO 4
-                        else if (current_time() >= 23 || current_time() >= 0 && current_time() <= 4)
+                        else if (turno == 4)
                         {
                                 loadDataControl_horarios("t4_hora_entrada", "t4_hora_salida",4);
                         }
